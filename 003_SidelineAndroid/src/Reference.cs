@@ -273,3 +273,904 @@ public enum ServiceSecurityMode : int {
     Secure = 0,
     Insecure = 1,
 }
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class User_AuthenticateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public User_AuthenticateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.User Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.User)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class User_AuthenticateWithTeamCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public User_AuthenticateWithTeamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.User Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.User)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Schedule_SelectByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Schedule_SelectByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Schedule Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Schedule)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Schedules_SelectByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Schedules_SelectByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Schedule[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Schedule[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Schedules_SelectActiveByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Schedules_SelectActiveByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Schedule Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Schedule)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Schedules_SelectShallowActiveByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Schedules_SelectShallowActiveByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Schedule Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Schedule)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class ScheduleGame_SaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public ScheduleGame_SaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.ScheduleGame Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.ScheduleGame)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class ScheduleGames_SelectByScheduleIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public ScheduleGames_SelectByScheduleIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.ScheduleGame[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.ScheduleGame[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class ScheduleGames_SelectDeepByScheduleIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public ScheduleGames_SelectDeepByScheduleIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.ScheduleGame[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.ScheduleGame[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class ScheduleGame_SelectByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public ScheduleGame_SelectByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.ScheduleGame Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.ScheduleGame)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class ScheduleRoster_SelectByPlayerIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public ScheduleRoster_SelectByPlayerIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.ScheduleRoster Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.ScheduleRoster)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class ScheduleRoster_SaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public ScheduleRoster_SaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.ScheduleRoster Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.ScheduleRoster)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class ScheduleStaffs_SelectActiveByScheduleIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public ScheduleStaffs_SelectActiveByScheduleIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.ScheduleStaff[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.ScheduleStaff[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Team_SelectByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Team_SelectByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Team Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Team)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Team_SelectShallowByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Team_SelectShallowByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Team Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Team)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Teams_SelectBySchoolIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Teams_SelectBySchoolIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Team[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Team[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Teams_SelectActiveBySchoolIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Teams_SelectActiveBySchoolIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Team[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Team[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class School_SelectByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public School_SelectByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.School Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.School)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class School_SelectShallowByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public School_SelectShallowByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.School Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.School)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class School_SelectNameByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public School_SelectNameByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public string Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class Sport_SelectByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public Sport_SelectByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.Sport Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.Sport)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamDeviceToken_CreateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamDeviceToken_CreateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamDeviceToken Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamDeviceToken)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamDeviceToken_SelectByTokenStringCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamDeviceToken_SelectByTokenStringCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamDeviceToken Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamDeviceToken)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class SchoolDeviceToken_CreateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public SchoolDeviceToken_CreateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.SchoolDeviceToken Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.SchoolDeviceToken)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class SchoolDeviceToken_Create2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public SchoolDeviceToken_Create2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.SchoolDeviceToken Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.SchoolDeviceToken)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class SchoolDeviceToken_SelectByTokenStringCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public SchoolDeviceToken_SelectByTokenStringCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.SchoolDeviceToken Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.SchoolDeviceToken)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class GameNewsItems_SelectActiveByGameIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public GameNewsItems_SelectActiveByGameIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.GameNewsItem[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.GameNewsItem[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class GameNewsItem_SaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public GameNewsItem_SaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.GameNewsItem Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.GameNewsItem)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamPhotos_SelectActiveByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamPhotos_SelectActiveByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamPhoto[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamPhoto[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamPhoto_SaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamPhoto_SaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamPhoto Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamPhoto)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamPhoto_SaveWithImageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamPhoto_SaveWithImageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamPhoto Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamPhoto)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamPhotos_SelectByGalleryIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamPhotos_SelectByGalleryIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamPhoto[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamPhoto[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamNewsItems_SelectActiveByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamNewsItems_SelectActiveByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamNewsItem[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamNewsItem[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamNewsItem_SaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamNewsItem_SaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamNewsItem Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamNewsItem)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamNewsItem_SelectLatestByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamNewsItem_SelectLatestByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamNewsItem Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamNewsItem)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamPhotos_SelectMostRecentNCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamPhotos_SelectMostRecentNCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamPhoto[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamPhoto[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamVideos_SelectActiveByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamVideos_SelectActiveByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamVideo[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamVideo[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamTitles_SelectActiveByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamTitles_SelectActiveByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamTitle[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamTitle[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class SchoolEvents_SelectActiveBySchoolIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public SchoolEvents_SelectActiveBySchoolIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.SchoolEvent[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.SchoolEvent[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class SchoolEvents_SelectActiveByDateAndSchoolIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public SchoolEvents_SelectActiveByDateAndSchoolIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.SchoolEvent[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.SchoolEvent[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.SchoolSponsor[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.SchoolSponsor[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class IOsDeviceRegistration_SaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public IOsDeviceRegistration_SaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.iOSDeviceRegistration Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.iOSDeviceRegistration)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class DeviceRegistrationTypes_SelectActiveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public DeviceRegistrationTypes_SelectActiveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.DeviceRegistrationType[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.DeviceRegistrationType[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class IOsSchoolDeviceRegistration_SaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public IOsSchoolDeviceRegistration_SaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.iOSSchoolDeviceRegistration Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.iOSSchoolDeviceRegistration)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class PushNotifications_SelectSchoolPushByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public PushNotifications_SelectSchoolPushByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.SchoolPush Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.SchoolPush)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class PushNotifications_SelectTeamPushByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public PushNotifications_SelectTeamPushByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamPush Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamPush)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class AppLoadMessage_SelectActiveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public AppLoadMessage_SelectActiveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.AppLoadMessage Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.AppLoadMessage)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class SchoolLoadMessage_SelectActiveBySchoolIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public SchoolLoadMessage_SelectActiveBySchoolIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.SchoolLoadMessage Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.SchoolLoadMessage)(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class TeamGalleries_SelectByTeamIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public TeamGalleries_SelectByTeamIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.Data.TeamGallery[] Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.Data.TeamGallery[])(this.results[0]));
+        }
+    }
+}
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class HomeScreen_GetRecentInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public HomeScreen_GetRecentInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public Sideline.Wcf.HomeScreenData Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((Sideline.Wcf.HomeScreenData)(this.results[0]));
+        }
+    }
+}

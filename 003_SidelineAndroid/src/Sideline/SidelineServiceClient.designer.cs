@@ -1,8 +1,7 @@
-namespace Sideline {
     using System;
     
     
-    public partial class SidelineServiceClient : System.ServiceModel.ClientBase<Sideline.ISidelineService>, Sideline.ISidelineService {
+    public partial class SidelineServiceClient : System.ServiceModel.ClientBase<ISidelineService>, ISidelineService {
 		/// <remarks/>
 		public void Schedules_SelectActiveByTeamIdAsync(int teamId, object userState) {
 			if ((this.onBeginSchedules_SelectActiveByTeamIdDelegate == null)) {
@@ -19,22 +18,22 @@ namespace Sideline {
 		}
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginSchedules_SelectShallowActiveByTeamId(int teamId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginSchedules_SelectShallowActiveByTeamId(int teamId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSchedules_SelectShallowActiveByTeamId(teamId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		Sideline.Wcf.Data.Schedule Sideline.ISidelineService.EndSchedules_SelectShallowActiveByTeamId(System.IAsyncResult result) {
+		Sideline.Wcf.Data.Schedule ISidelineService.EndSchedules_SelectShallowActiveByTeamId(System.IAsyncResult result) {
             return base.Channel.EndSchedules_SelectShallowActiveByTeamId(result);
         }
 
 		private System.IAsyncResult OnBeginSchedules_SelectShallowActiveByTeamId(object[] inValues, System.AsyncCallback callback, object asyncState) {
 			int teamId = ((int)(inValues[0]));
-			return ((Sideline.ISidelineService)(this)).BeginSchedules_SelectShallowActiveByTeamId(teamId, callback, asyncState);
+			return ((ISidelineService)(this)).BeginSchedules_SelectShallowActiveByTeamId(teamId, callback, asyncState);
 		}
 		
 		private object[] OnEndSchedules_SelectShallowActiveByTeamId(System.IAsyncResult result) {
-			Sideline.Wcf.Data.Schedule retVal = ((Sideline.ISidelineService)(this)).EndSchedules_SelectShallowActiveByTeamId(result);
+			Sideline.Wcf.Data.Schedule retVal = ((ISidelineService)(this)).EndSchedules_SelectShallowActiveByTeamId(result);
 			return new object[] {
 					retVal};
 		}
@@ -67,22 +66,22 @@ namespace Sideline {
 		}
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginScheduleGame_Save(Sideline.Wcf.Data.ScheduleGame game, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginScheduleGame_Save(Sideline.Wcf.Data.ScheduleGame game, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginScheduleGame_Save(game, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.ScheduleGame Sideline.ISidelineService.EndScheduleGame_Save(System.IAsyncResult result) {
+        Sideline.Wcf.Data.ScheduleGame ISidelineService.EndScheduleGame_Save(System.IAsyncResult result) {
             return base.Channel.EndScheduleGame_Save(result);
         }
         
         private System.IAsyncResult OnBeginScheduleGame_Save(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Sideline.Wcf.Data.ScheduleGame game = ((Sideline.Wcf.Data.ScheduleGame)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginScheduleGame_Save(game, callback, asyncState);
+            return ((ISidelineService)(this)).BeginScheduleGame_Save(game, callback, asyncState);
         }
         
         private object[] OnEndScheduleGame_Save(System.IAsyncResult result) {
-            Sideline.Wcf.Data.ScheduleGame retVal = ((Sideline.ISidelineService)(this)).EndScheduleGame_Save(result);
+            Sideline.Wcf.Data.ScheduleGame retVal = ((ISidelineService)(this)).EndScheduleGame_Save(result);
             return new object[] {
                     retVal};
         }
@@ -115,22 +114,22 @@ namespace Sideline {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginScheduleGames_SelectByScheduleId(int scheduleId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginScheduleGames_SelectByScheduleId(int scheduleId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginScheduleGames_SelectByScheduleId(scheduleId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.ScheduleGame[] Sideline.ISidelineService.EndScheduleGames_SelectByScheduleId(System.IAsyncResult result) {
+        Sideline.Wcf.Data.ScheduleGame[] ISidelineService.EndScheduleGames_SelectByScheduleId(System.IAsyncResult result) {
             return base.Channel.EndScheduleGames_SelectByScheduleId(result);
         }
         
         private System.IAsyncResult OnBeginScheduleGames_SelectByScheduleId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int scheduleId = ((int)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginScheduleGames_SelectByScheduleId(scheduleId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginScheduleGames_SelectByScheduleId(scheduleId, callback, asyncState);
         }
         
         private object[] OnEndScheduleGames_SelectByScheduleId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.ScheduleGame[] retVal = ((Sideline.ISidelineService)(this)).EndScheduleGames_SelectByScheduleId(result);
+            Sideline.Wcf.Data.ScheduleGame[] retVal = ((ISidelineService)(this)).EndScheduleGames_SelectByScheduleId(result);
             return new object[] {
                     retVal};
         }
@@ -163,22 +162,22 @@ namespace Sideline {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginScheduleGames_SelectDeepByScheduleId(int scheduleId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginScheduleGames_SelectDeepByScheduleId(int scheduleId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginScheduleGames_SelectDeepByScheduleId(scheduleId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.ScheduleGame[] Sideline.ISidelineService.EndScheduleGames_SelectDeepByScheduleId(System.IAsyncResult result) {
+        Sideline.Wcf.Data.ScheduleGame[] ISidelineService.EndScheduleGames_SelectDeepByScheduleId(System.IAsyncResult result) {
             return base.Channel.EndScheduleGames_SelectDeepByScheduleId(result);
         }
         
         private System.IAsyncResult OnBeginScheduleGames_SelectDeepByScheduleId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int scheduleId = ((int)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginScheduleGames_SelectDeepByScheduleId(scheduleId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginScheduleGames_SelectDeepByScheduleId(scheduleId, callback, asyncState);
         }
         
         private object[] OnEndScheduleGames_SelectDeepByScheduleId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.ScheduleGame[] retVal = ((Sideline.ISidelineService)(this)).EndScheduleGames_SelectDeepByScheduleId(result);
+            Sideline.Wcf.Data.ScheduleGame[] retVal = ((ISidelineService)(this)).EndScheduleGames_SelectDeepByScheduleId(result);
             return new object[] {
                     retVal};
         }
@@ -211,22 +210,22 @@ namespace Sideline {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginScheduleGame_SelectById(int gameId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginScheduleGame_SelectById(int gameId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginScheduleGame_SelectById(gameId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.ScheduleGame Sideline.ISidelineService.EndScheduleGame_SelectById(System.IAsyncResult result) {
+        Sideline.Wcf.Data.ScheduleGame ISidelineService.EndScheduleGame_SelectById(System.IAsyncResult result) {
             return base.Channel.EndScheduleGame_SelectById(result);
         }
         
         private System.IAsyncResult OnBeginScheduleGame_SelectById(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int gameId = ((int)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginScheduleGame_SelectById(gameId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginScheduleGame_SelectById(gameId, callback, asyncState);
         }
         
         private object[] OnEndScheduleGame_SelectById(System.IAsyncResult result) {
-            Sideline.Wcf.Data.ScheduleGame retVal = ((Sideline.ISidelineService)(this)).EndScheduleGame_SelectById(result);
+            Sideline.Wcf.Data.ScheduleGame retVal = ((ISidelineService)(this)).EndScheduleGame_SelectById(result);
             return new object[] {
                     retVal};
         }
@@ -259,22 +258,22 @@ namespace Sideline {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginScheduleRoster_SelectByPlayerId(int playerId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginScheduleRoster_SelectByPlayerId(int playerId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginScheduleRoster_SelectByPlayerId(playerId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.ScheduleRoster Sideline.ISidelineService.EndScheduleRoster_SelectByPlayerId(System.IAsyncResult result) {
+        Sideline.Wcf.Data.ScheduleRoster ISidelineService.EndScheduleRoster_SelectByPlayerId(System.IAsyncResult result) {
             return base.Channel.EndScheduleRoster_SelectByPlayerId(result);
         }
         
         private System.IAsyncResult OnBeginScheduleRoster_SelectByPlayerId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int playerId = ((int)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginScheduleRoster_SelectByPlayerId(playerId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginScheduleRoster_SelectByPlayerId(playerId, callback, asyncState);
         }
         
         private object[] OnEndScheduleRoster_SelectByPlayerId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.ScheduleRoster retVal = ((Sideline.ISidelineService)(this)).EndScheduleRoster_SelectByPlayerId(result);
+            Sideline.Wcf.Data.ScheduleRoster retVal = ((ISidelineService)(this)).EndScheduleRoster_SelectByPlayerId(result);
             return new object[] {
                     retVal};
         }
@@ -307,22 +306,22 @@ namespace Sideline {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginScheduleRoster_Save(Sideline.Wcf.Data.ScheduleRoster player, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginScheduleRoster_Save(Sideline.Wcf.Data.ScheduleRoster player, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginScheduleRoster_Save(player, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.ScheduleRoster Sideline.ISidelineService.EndScheduleRoster_Save(System.IAsyncResult result) {
+        Sideline.Wcf.Data.ScheduleRoster ISidelineService.EndScheduleRoster_Save(System.IAsyncResult result) {
             return base.Channel.EndScheduleRoster_Save(result);
         }
         
         private System.IAsyncResult OnBeginScheduleRoster_Save(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Sideline.Wcf.Data.ScheduleRoster player = ((Sideline.Wcf.Data.ScheduleRoster)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginScheduleRoster_Save(player, callback, asyncState);
+            return ((ISidelineService)(this)).BeginScheduleRoster_Save(player, callback, asyncState);
         }
         
         private object[] OnEndScheduleRoster_Save(System.IAsyncResult result) {
-            Sideline.Wcf.Data.ScheduleRoster retVal = ((Sideline.ISidelineService)(this)).EndScheduleRoster_Save(result);
+            Sideline.Wcf.Data.ScheduleRoster retVal = ((ISidelineService)(this)).EndScheduleRoster_Save(result);
             return new object[] {
                     retVal};
         }
@@ -355,22 +354,22 @@ namespace Sideline {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginScheduleStaffs_SelectActiveByScheduleId(int scheduleId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginScheduleStaffs_SelectActiveByScheduleId(int scheduleId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginScheduleStaffs_SelectActiveByScheduleId(scheduleId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.ScheduleStaff[] Sideline.ISidelineService.EndScheduleStaffs_SelectActiveByScheduleId(System.IAsyncResult result) {
+        Sideline.Wcf.Data.ScheduleStaff[] ISidelineService.EndScheduleStaffs_SelectActiveByScheduleId(System.IAsyncResult result) {
             return base.Channel.EndScheduleStaffs_SelectActiveByScheduleId(result);
         }
         
         private System.IAsyncResult OnBeginScheduleStaffs_SelectActiveByScheduleId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int scheduleId = ((int)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginScheduleStaffs_SelectActiveByScheduleId(scheduleId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginScheduleStaffs_SelectActiveByScheduleId(scheduleId, callback, asyncState);
         }
         
         private object[] OnEndScheduleStaffs_SelectActiveByScheduleId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.ScheduleStaff[] retVal = ((Sideline.ISidelineService)(this)).EndScheduleStaffs_SelectActiveByScheduleId(result);
+            Sideline.Wcf.Data.ScheduleStaff[] retVal = ((ISidelineService)(this)).EndScheduleStaffs_SelectActiveByScheduleId(result);
             return new object[] {
                     retVal};
         }
@@ -403,22 +402,22 @@ namespace Sideline {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginTeam_SelectById(int teamId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginTeam_SelectById(int teamId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTeam_SelectById(teamId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.Team Sideline.ISidelineService.EndTeam_SelectById(System.IAsyncResult result) {
+        Sideline.Wcf.Data.Team ISidelineService.EndTeam_SelectById(System.IAsyncResult result) {
             return base.Channel.EndTeam_SelectById(result);
         }
         
         private System.IAsyncResult OnBeginTeam_SelectById(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int teamId = ((int)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginTeam_SelectById(teamId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginTeam_SelectById(teamId, callback, asyncState);
         }
         
         private object[] OnEndTeam_SelectById(System.IAsyncResult result) {
-            Sideline.Wcf.Data.Team retVal = ((Sideline.ISidelineService)(this)).EndTeam_SelectById(result);
+            Sideline.Wcf.Data.Team retVal = ((ISidelineService)(this)).EndTeam_SelectById(result);
             return new object[] {
                     retVal};
         }
@@ -451,18 +450,17 @@ namespace Sideline {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sideline.ISidelineService.BeginTeam_SelectShallowById(int teamId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISidelineService.BeginTeam_SelectShallowById(int teamId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTeam_SelectShallowById(teamId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sideline.Wcf.Data.Team Sideline.ISidelineService.EndTeam_SelectShallowById(System.IAsyncResult result) {
+        Sideline.Wcf.Data.Team ISidelineService.EndTeam_SelectShallowById(System.IAsyncResult result) {
             return base.Channel.EndTeam_SelectShallowById(result);
         }
         
         private System.IAsyncResult OnBeginTeam_SelectShallowById(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int teamId = ((int)(inValues[0]));
-            return ((Sideline.ISidelineService)(this)).BeginTeam_SelectShallowById(teamId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginTeam_SelectShallowById(teamId, callback, asyncState);
         }
     }
-}

@@ -1,25 +1,11 @@
-namespace SidelineAndroid
-{
     #pragma warning disable 1591
 
-    namespace Sideline
-    {
         using System;
 
 
         public partial class SidelineServiceClient : System.ServiceModel.ClientBase<ISidelineService>, ISidelineService
         {
             #region Events
-            /// <summary>
-            /// Each event fires once per finished asynchronous call of the same name on this
-            /// client. A handler attached after the call completes sees nothing, so subscribe
-            /// before starting the call.
-            /// </summary>
-            public event System.EventHandler<Schedule_SelectByIdCompletedEventArgs> Schedule_SelectByIdCompleted;
-
-            public event System.EventHandler<Schedules_SelectByTeamIdCompletedEventArgs> Schedules_SelectByTeamIdCompleted;
-
-            public event System.EventHandler<Schedules_SelectActiveByTeamIdCompletedEventArgs> Schedules_SelectActiveByTeamIdCompleted;
 
             /// <summary>
             /// The shallow lookup has its own event apart from the active one, so a handler on
@@ -70,5 +56,3 @@ namespace SidelineAndroid
             public event System.EventHandler<TeamDeviceToken_SelectByTokenStringCompletedEventArgs> TeamDeviceToken_SelectByTokenStringCompleted;
             #endregion
         }
-    }
-}

@@ -1,7 +1,6 @@
-namespace Sideline.Wcf {
     using System;
     
-    public partial class SidelineServiceClient : System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>, Sideline.Wcf.ISidelineService {
+    public partial class SidelineServiceClient : System.ServiceModel.ClientBase<ISidelineService>, ISidelineService {
         
         /// <summary>
         /// The three delegates are created lazily on first use and then cached in fields for the
@@ -10,10 +9,10 @@ namespace Sideline.Wcf {
         /// </summary>
         public void TeamNewsItem_SaveAsync(Sideline.Wcf.Data.TeamNewsItem newsItem, object userState) {
             if ((this.onBeginTeamNewsItem_SaveDelegate == null)) {
-                this.onBeginTeamNewsItem_SaveDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginTeamNewsItem_Save);
+                this.onBeginTeamNewsItem_SaveDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginTeamNewsItem_Save);
             }
             if ((this.onEndTeamNewsItem_SaveDelegate == null)) {
-                this.onEndTeamNewsItem_SaveDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndTeamNewsItem_Save);
+                this.onEndTeamNewsItem_SaveDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndTeamNewsItem_Save);
             }
             if ((this.onTeamNewsItem_SaveCompletedDelegate == null)) {
                 this.onTeamNewsItem_SaveCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTeamNewsItem_SaveCompleted);
@@ -41,7 +40,7 @@ namespace Sideline.Wcf {
             int teamId = ((int)(inValues[0]));
             // The Begin/End members are explicit interface implementations, so the cast to
             // ISidelineService is needed to reach them from inside the class.
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginTeamNewsItem_SelectLatestByTeamId(teamId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginTeamNewsItem_SelectLatestByTeamId(teamId, callback, asyncState);
         }
         
         /// <summary>
@@ -50,7 +49,7 @@ namespace Sideline.Wcf {
         /// and the event args reading it must change together.
         /// </summary>
         private object[] OnEndTeamNewsItem_SelectLatestByTeamId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.TeamNewsItem retVal = ((Sideline.Wcf.ISidelineService)(this)).EndTeamNewsItem_SelectLatestByTeamId(result);
+            Sideline.Wcf.Data.TeamNewsItem retVal = ((ISidelineService)(this)).EndTeamNewsItem_SelectLatestByTeamId(result);
             return new object[] {
                     retVal};
         }
@@ -68,7 +67,7 @@ namespace Sideline.Wcf {
                 // A failure thrown by the End call is caught by ClientBase and arrives here in
                 // e.Error, not as an exception. Handlers must check Error and Cancelled before
                 // they read the result.
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 // The whole Results array from OnEndTeamNewsItem_SelectLatestByTeamId is passed
                 // on. Its shape, a single element holding the return value, is what the event args
                 // type receives.
@@ -92,10 +91,10 @@ namespace Sideline.Wcf {
             // The fields are filled once and never reset. Creating a delegate for each call would
             // work too, but it would allocate on every request.
             if ((this.onBeginTeamNewsItem_SelectLatestByTeamIdDelegate == null)) {
-                this.onBeginTeamNewsItem_SelectLatestByTeamIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginTeamNewsItem_SelectLatestByTeamId);
+                this.onBeginTeamNewsItem_SelectLatestByTeamIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginTeamNewsItem_SelectLatestByTeamId);
             }
             if ((this.onEndTeamNewsItem_SelectLatestByTeamIdDelegate == null)) {
-                this.onEndTeamNewsItem_SelectLatestByTeamIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndTeamNewsItem_SelectLatestByTeamId);
+                this.onEndTeamNewsItem_SelectLatestByTeamIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndTeamNewsItem_SelectLatestByTeamId);
             }
             if ((this.onTeamNewsItem_SelectLatestByTeamIdCompletedDelegate == null)) {
                 this.onTeamNewsItem_SelectLatestByTeamIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTeamNewsItem_SelectLatestByTeamIdCompleted);
@@ -123,11 +122,11 @@ namespace Sideline.Wcf {
         private System.IAsyncResult OnBeginTeamPhotos_SelectMostRecentN(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int teamId = ((int)(inValues[0]));
             int count = ((int)(inValues[1]));
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginTeamPhotos_SelectMostRecentN(teamId, count, callback, asyncState);
+            return ((ISidelineService)(this)).BeginTeamPhotos_SelectMostRecentN(teamId, count, callback, asyncState);
         }
         
         private object[] OnEndTeamPhotos_SelectMostRecentN(System.IAsyncResult result) {
-            Sideline.Wcf.Data.TeamPhoto[] retVal = ((Sideline.Wcf.ISidelineService)(this)).EndTeamPhotos_SelectMostRecentN(result);
+            Sideline.Wcf.Data.TeamPhoto[] retVal = ((ISidelineService)(this)).EndTeamPhotos_SelectMostRecentN(result);
             return new object[] {
                     retVal};
         }
@@ -138,7 +137,7 @@ namespace Sideline.Wcf {
         /// </summary>
         private void OnTeamPhotos_SelectMostRecentNCompleted(object state) {
             if ((this.TeamPhotos_SelectMostRecentNCompleted != null)) {
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 // The photos array may be null or empty, depending on the service. Nothing on the
                 // client side turns a null result into an empty one.
                 this.TeamPhotos_SelectMostRecentNCompleted(this, new TeamPhotos_SelectMostRecentNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -155,10 +154,10 @@ namespace Sideline.Wcf {
         
         public void TeamPhotos_SelectMostRecentNAsync(int teamId, int count, object userState) {
             if ((this.onBeginTeamPhotos_SelectMostRecentNDelegate == null)) {
-                this.onBeginTeamPhotos_SelectMostRecentNDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginTeamPhotos_SelectMostRecentN);
+                this.onBeginTeamPhotos_SelectMostRecentNDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginTeamPhotos_SelectMostRecentN);
             }
             if ((this.onEndTeamPhotos_SelectMostRecentNDelegate == null)) {
-                this.onEndTeamPhotos_SelectMostRecentNDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndTeamPhotos_SelectMostRecentN);
+                this.onEndTeamPhotos_SelectMostRecentNDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndTeamPhotos_SelectMostRecentN);
             }
             if ((this.onTeamPhotos_SelectMostRecentNCompletedDelegate == null)) {
                 this.onTeamPhotos_SelectMostRecentNCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTeamPhotos_SelectMostRecentNCompleted);
@@ -188,11 +187,11 @@ namespace Sideline.Wcf {
         /// </summary>
         private System.IAsyncResult OnBeginTeamVideos_SelectActiveByTeamId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int teamId = ((int)(inValues[0]));
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginTeamVideos_SelectActiveByTeamId(teamId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginTeamVideos_SelectActiveByTeamId(teamId, callback, asyncState);
         }
         
         private object[] OnEndTeamVideos_SelectActiveByTeamId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.TeamVideo[] retVal = ((Sideline.Wcf.ISidelineService)(this)).EndTeamVideos_SelectActiveByTeamId(result);
+            Sideline.Wcf.Data.TeamVideo[] retVal = ((ISidelineService)(this)).EndTeamVideos_SelectActiveByTeamId(result);
             return new object[] {
                     retVal};
         }
@@ -203,7 +202,7 @@ namespace Sideline.Wcf {
         /// </summary>
         private void OnTeamVideos_SelectActiveByTeamIdCompleted(object state) {
             if ((this.TeamVideos_SelectActiveByTeamIdCompleted != null)) {
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 this.TeamVideos_SelectActiveByTeamIdCompleted(this, new TeamVideos_SelectActiveByTeamIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -214,10 +213,10 @@ namespace Sideline.Wcf {
         
         public void TeamVideos_SelectActiveByTeamIdAsync(int teamId, object userState) {
             if ((this.onBeginTeamVideos_SelectActiveByTeamIdDelegate == null)) {
-                this.onBeginTeamVideos_SelectActiveByTeamIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginTeamVideos_SelectActiveByTeamId);
+                this.onBeginTeamVideos_SelectActiveByTeamIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginTeamVideos_SelectActiveByTeamId);
             }
             if ((this.onEndTeamVideos_SelectActiveByTeamIdDelegate == null)) {
-                this.onEndTeamVideos_SelectActiveByTeamIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndTeamVideos_SelectActiveByTeamId);
+                this.onEndTeamVideos_SelectActiveByTeamIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndTeamVideos_SelectActiveByTeamId);
             }
             if ((this.onTeamVideos_SelectActiveByTeamIdCompletedDelegate == null)) {
                 this.onTeamVideos_SelectActiveByTeamIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTeamVideos_SelectActiveByTeamIdCompleted);
@@ -242,18 +241,18 @@ namespace Sideline.Wcf {
         /// </summary>
         private System.IAsyncResult OnBeginTeamTitles_SelectActiveByTeamId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int teamId = ((int)(inValues[0]));
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginTeamTitles_SelectActiveByTeamId(teamId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginTeamTitles_SelectActiveByTeamId(teamId, callback, asyncState);
         }
         
         private object[] OnEndTeamTitles_SelectActiveByTeamId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.TeamTitle[] retVal = ((Sideline.Wcf.ISidelineService)(this)).EndTeamTitles_SelectActiveByTeamId(result);
+            Sideline.Wcf.Data.TeamTitle[] retVal = ((ISidelineService)(this)).EndTeamTitles_SelectActiveByTeamId(result);
             return new object[] {
                     retVal};
         }
         
         private void OnTeamTitles_SelectActiveByTeamIdCompleted(object state) {
             if ((this.TeamTitles_SelectActiveByTeamIdCompleted != null)) {
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 this.TeamTitles_SelectActiveByTeamIdCompleted(this, new TeamTitles_SelectActiveByTeamIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -264,10 +263,10 @@ namespace Sideline.Wcf {
         
         public void TeamTitles_SelectActiveByTeamIdAsync(int teamId, object userState) {
             if ((this.onBeginTeamTitles_SelectActiveByTeamIdDelegate == null)) {
-                this.onBeginTeamTitles_SelectActiveByTeamIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginTeamTitles_SelectActiveByTeamId);
+                this.onBeginTeamTitles_SelectActiveByTeamIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginTeamTitles_SelectActiveByTeamId);
             }
             if ((this.onEndTeamTitles_SelectActiveByTeamIdDelegate == null)) {
-                this.onEndTeamTitles_SelectActiveByTeamIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndTeamTitles_SelectActiveByTeamId);
+                this.onEndTeamTitles_SelectActiveByTeamIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndTeamTitles_SelectActiveByTeamId);
             }
             if ((this.onTeamTitles_SelectActiveByTeamIdCompletedDelegate == null)) {
                 this.onTeamTitles_SelectActiveByTeamIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTeamTitles_SelectActiveByTeamIdCompleted);
@@ -292,11 +291,11 @@ namespace Sideline.Wcf {
         /// </summary>
         private System.IAsyncResult OnBeginSchoolEvents_SelectActiveBySchoolId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int schoolId = ((int)(inValues[0]));
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginSchoolEvents_SelectActiveBySchoolId(schoolId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginSchoolEvents_SelectActiveBySchoolId(schoolId, callback, asyncState);
         }
         
         private object[] OnEndSchoolEvents_SelectActiveBySchoolId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.SchoolEvent[] retVal = ((Sideline.Wcf.ISidelineService)(this)).EndSchoolEvents_SelectActiveBySchoolId(result);
+            Sideline.Wcf.Data.SchoolEvent[] retVal = ((ISidelineService)(this)).EndSchoolEvents_SelectActiveBySchoolId(result);
             return new object[] {
                     retVal};
         }
@@ -307,7 +306,7 @@ namespace Sideline.Wcf {
         /// </summary>
         private void OnSchoolEvents_SelectActiveBySchoolIdCompleted(object state) {
             if ((this.SchoolEvents_SelectActiveBySchoolIdCompleted != null)) {
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 this.SchoolEvents_SelectActiveBySchoolIdCompleted(this, new SchoolEvents_SelectActiveBySchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -318,10 +317,10 @@ namespace Sideline.Wcf {
         
         public void SchoolEvents_SelectActiveBySchoolIdAsync(int schoolId, object userState) {
             if ((this.onBeginSchoolEvents_SelectActiveBySchoolIdDelegate == null)) {
-                this.onBeginSchoolEvents_SelectActiveBySchoolIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginSchoolEvents_SelectActiveBySchoolId);
+                this.onBeginSchoolEvents_SelectActiveBySchoolIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginSchoolEvents_SelectActiveBySchoolId);
             }
             if ((this.onEndSchoolEvents_SelectActiveBySchoolIdDelegate == null)) {
-                this.onEndSchoolEvents_SelectActiveBySchoolIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndSchoolEvents_SelectActiveBySchoolId);
+                this.onEndSchoolEvents_SelectActiveBySchoolIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndSchoolEvents_SelectActiveBySchoolId);
             }
             if ((this.onSchoolEvents_SelectActiveBySchoolIdCompletedDelegate == null)) {
                 this.onSchoolEvents_SelectActiveBySchoolIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSchoolEvents_SelectActiveBySchoolIdCompleted);
@@ -354,11 +353,11 @@ namespace Sideline.Wcf {
             System.DateTime eventDate = ((System.DateTime)(inValues[0]));
             int schoolId = ((int)(inValues[1]));
             string timeZoneIdString = ((string)(inValues[2]));
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginSchoolEvents_SelectActiveByDateAndSchoolId(eventDate, schoolId, timeZoneIdString, callback, asyncState);
+            return ((ISidelineService)(this)).BeginSchoolEvents_SelectActiveByDateAndSchoolId(eventDate, schoolId, timeZoneIdString, callback, asyncState);
         }
         
         private object[] OnEndSchoolEvents_SelectActiveByDateAndSchoolId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.SchoolEvent[] retVal = ((Sideline.Wcf.ISidelineService)(this)).EndSchoolEvents_SelectActiveByDateAndSchoolId(result);
+            Sideline.Wcf.Data.SchoolEvent[] retVal = ((ISidelineService)(this)).EndSchoolEvents_SelectActiveByDateAndSchoolId(result);
             return new object[] {
                     retVal};
         }
@@ -369,7 +368,7 @@ namespace Sideline.Wcf {
         /// </summary>
         private void OnSchoolEvents_SelectActiveByDateAndSchoolIdCompleted(object state) {
             if ((this.SchoolEvents_SelectActiveByDateAndSchoolIdCompleted != null)) {
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 this.SchoolEvents_SelectActiveByDateAndSchoolIdCompleted(this, new SchoolEvents_SelectActiveByDateAndSchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -384,10 +383,10 @@ namespace Sideline.Wcf {
         
         public void SchoolEvents_SelectActiveByDateAndSchoolIdAsync(System.DateTime eventDate, int schoolId, string timeZoneIdString, object userState) {
             if ((this.onBeginSchoolEvents_SelectActiveByDateAndSchoolIdDelegate == null)) {
-                this.onBeginSchoolEvents_SelectActiveByDateAndSchoolIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginSchoolEvents_SelectActiveByDateAndSchoolId);
+                this.onBeginSchoolEvents_SelectActiveByDateAndSchoolIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginSchoolEvents_SelectActiveByDateAndSchoolId);
             }
             if ((this.onEndSchoolEvents_SelectActiveByDateAndSchoolIdDelegate == null)) {
-                this.onEndSchoolEvents_SelectActiveByDateAndSchoolIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndSchoolEvents_SelectActiveByDateAndSchoolId);
+                this.onEndSchoolEvents_SelectActiveByDateAndSchoolIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndSchoolEvents_SelectActiveByDateAndSchoolId);
             }
             if ((this.onSchoolEvents_SelectActiveByDateAndSchoolIdCompletedDelegate == null)) {
                 this.onSchoolEvents_SelectActiveByDateAndSchoolIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSchoolEvents_SelectActiveByDateAndSchoolIdCompleted);
@@ -418,18 +417,18 @@ namespace Sideline.Wcf {
         /// </summary>
         private System.IAsyncResult OnBeginSchoolSponsors_SelectActiveBySchoolId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int schoolId = ((int)(inValues[0]));
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginSchoolSponsors_SelectActiveBySchoolId(schoolId, callback, asyncState);
+            return ((ISidelineService)(this)).BeginSchoolSponsors_SelectActiveBySchoolId(schoolId, callback, asyncState);
         }
         
         private object[] OnEndSchoolSponsors_SelectActiveBySchoolId(System.IAsyncResult result) {
-            Sideline.Wcf.Data.SchoolSponsor[] retVal = ((Sideline.Wcf.ISidelineService)(this)).EndSchoolSponsors_SelectActiveBySchoolId(result);
+            Sideline.Wcf.Data.SchoolSponsor[] retVal = ((ISidelineService)(this)).EndSchoolSponsors_SelectActiveBySchoolId(result);
             return new object[] {
                     retVal};
         }
         
         private void OnSchoolSponsors_SelectActiveBySchoolIdCompleted(object state) {
             if ((this.SchoolSponsors_SelectActiveBySchoolIdCompleted != null)) {
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 this.SchoolSponsors_SelectActiveBySchoolIdCompleted(this, new SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -440,10 +439,10 @@ namespace Sideline.Wcf {
         
         public void SchoolSponsors_SelectActiveBySchoolIdAsync(int schoolId, object userState) {
             if ((this.onBeginSchoolSponsors_SelectActiveBySchoolIdDelegate == null)) {
-                this.onBeginSchoolSponsors_SelectActiveBySchoolIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginSchoolSponsors_SelectActiveBySchoolId);
+                this.onBeginSchoolSponsors_SelectActiveBySchoolIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginSchoolSponsors_SelectActiveBySchoolId);
             }
             if ((this.onEndSchoolSponsors_SelectActiveBySchoolIdDelegate == null)) {
-                this.onEndSchoolSponsors_SelectActiveBySchoolIdDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndSchoolSponsors_SelectActiveBySchoolId);
+                this.onEndSchoolSponsors_SelectActiveBySchoolIdDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndSchoolSponsors_SelectActiveBySchoolId);
             }
             if ((this.onSchoolSponsors_SelectActiveBySchoolIdCompletedDelegate == null)) {
                 this.onSchoolSponsors_SelectActiveBySchoolIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSchoolSponsors_SelectActiveBySchoolIdCompleted);
@@ -468,7 +467,7 @@ namespace Sideline.Wcf {
         /// </summary>
         private System.IAsyncResult OnBeginIOsDeviceRegistration_Save(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Sideline.Wcf.Data.iOSDeviceRegistration registration = ((Sideline.Wcf.Data.iOSDeviceRegistration)(inValues[0]));
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginIOsDeviceRegistration_Save(registration, callback, asyncState);
+            return ((ISidelineService)(this)).BeginIOsDeviceRegistration_Save(registration, callback, asyncState);
         }
         
         /// <summary>
@@ -476,14 +475,14 @@ namespace Sideline.Wcf {
         /// instance from the event args instead of assuming the one they sent was updated.
         /// </summary>
         private object[] OnEndIOsDeviceRegistration_Save(System.IAsyncResult result) {
-            Sideline.Wcf.Data.iOSDeviceRegistration retVal = ((Sideline.Wcf.ISidelineService)(this)).EndIOsDeviceRegistration_Save(result);
+            Sideline.Wcf.Data.iOSDeviceRegistration retVal = ((ISidelineService)(this)).EndIOsDeviceRegistration_Save(result);
             return new object[] {
                     retVal};
         }
         
         private void OnIOsDeviceRegistration_SaveCompleted(object state) {
             if ((this.IOsDeviceRegistration_SaveCompleted != null)) {
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 this.IOsDeviceRegistration_SaveCompleted(this, new IOsDeviceRegistration_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -498,10 +497,10 @@ namespace Sideline.Wcf {
         /// </summary>
         public void IOsDeviceRegistration_SaveAsync(Sideline.Wcf.Data.iOSDeviceRegistration registration, object userState) {
             if ((this.onBeginIOsDeviceRegistration_SaveDelegate == null)) {
-                this.onBeginIOsDeviceRegistration_SaveDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.BeginOperationDelegate(this.OnBeginIOsDeviceRegistration_Save);
+                this.onBeginIOsDeviceRegistration_SaveDelegate = new System.ServiceModel.ClientBase<ISidelineService>.BeginOperationDelegate(this.OnBeginIOsDeviceRegistration_Save);
             }
             if ((this.onEndIOsDeviceRegistration_SaveDelegate == null)) {
-                this.onEndIOsDeviceRegistration_SaveDelegate = new System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.EndOperationDelegate(this.OnEndIOsDeviceRegistration_Save);
+                this.onEndIOsDeviceRegistration_SaveDelegate = new System.ServiceModel.ClientBase<ISidelineService>.EndOperationDelegate(this.OnEndIOsDeviceRegistration_Save);
             }
             if ((this.onIOsDeviceRegistration_SaveCompletedDelegate == null)) {
                 this.onIOsDeviceRegistration_SaveCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnIOsDeviceRegistration_SaveCompleted);
@@ -525,7 +524,7 @@ namespace Sideline.Wcf {
         /// because BeginOperationDelegate requires it.
         /// </summary>
         private System.IAsyncResult OnBeginDeviceRegistrationTypes_SelectActive(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((Sideline.Wcf.ISidelineService)(this)).BeginDeviceRegistrationTypes_SelectActive(callback, asyncState);
+            return ((ISidelineService)(this)).BeginDeviceRegistrationTypes_SelectActive(callback, asyncState);
         }
         
         /// <summary>
@@ -533,7 +532,7 @@ namespace Sideline.Wcf {
         /// that take arguments.
         /// </summary>
         private object[] OnEndDeviceRegistrationTypes_SelectActive(System.IAsyncResult result) {
-            Sideline.Wcf.Data.DeviceRegistrationType[] retVal = ((Sideline.Wcf.ISidelineService)(this)).EndDeviceRegistrationTypes_SelectActive(result);
+            Sideline.Wcf.Data.DeviceRegistrationType[] retVal = ((ISidelineService)(this)).EndDeviceRegistrationTypes_SelectActive(result);
             return new object[] {
                     retVal};
         }
@@ -544,9 +543,8 @@ namespace Sideline.Wcf {
         /// </summary>
         private void OnDeviceRegistrationTypes_SelectActiveCompleted(object state) {
             if ((this.DeviceRegistrationTypes_SelectActiveCompleted != null)) {
-                System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sideline.Wcf.ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 this.DeviceRegistrationTypes_SelectActiveCompleted(this, new DeviceRegistrationTypes_SelectActiveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }
-}

@@ -1,10 +1,7 @@
 #pragma warning disable 1591
 
-namespace Sideline.Wcf {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SidelineServiceClient : System.ServiceModel.ClientBase<ISidelineService>, ISidelineService {
         private object[] OnEndTeam_SelectShallowById(System.IAsyncResult result) {
             Sideline.Wcf.Data.Team retVal = ((ISidelineService)(this)).EndTeam_SelectShallowById(result);
@@ -478,5 +475,4 @@ namespace Sideline.Wcf {
                     retVal};
         }
     }
-}
 #pragma warning restore 1591

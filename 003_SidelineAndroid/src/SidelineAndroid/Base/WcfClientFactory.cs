@@ -40,7 +40,7 @@ namespace SidelineAndroid.Base
 			binding.OpenTimeout = timeout;
 			binding.ReceiveTimeout = timeout;
 			
-			var endpoint = new EndpointAddress("https://sideline-service.example/SidelineWcf/SidelineService.svc");
+			var endpoint = new EndpointAddress(Environment.GetEnvironmentVariable("SIDELINE_SERVICE_URL") ?? "https://sideline-service.example/SidelineWcf/SidelineService.svc");
 			return new SidelineServiceClient(binding, endpoint, ServiceSecurityMode.Secure, "YOUR_WCF_ENCRYPTION_KEY");
 		}
 

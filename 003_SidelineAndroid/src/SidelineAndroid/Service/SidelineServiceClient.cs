@@ -2,15 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
-using SidelineAndroid.Utilities;
 using Sideline.Wcf.Data;
 
-namespace SidelineAndroid.Service {
 	/// <summary>
 	/// Inherit the default proxy adapter with some helper stuff.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute ("System.ServiceModel", "4.0.0.0")]
-	[System.Diagnostics.DebuggerStepThroughAttribute ()]
 	public partial class SidelineServiceClient : System.ServiceModel.ClientBase<ISidelineService>, ISidelineService {
 		#region IOsSchoolDeviceRegistration_Save
 		/// <summary>
@@ -320,4 +316,3 @@ namespace SidelineAndroid.Service {
 		
 		public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
 	}
-}

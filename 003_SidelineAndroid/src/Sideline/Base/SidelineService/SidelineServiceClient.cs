@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Sideline.Base.SidelineService {
     using System.Xml.Serialization;
     using System;
     using System.ServiceModel;
@@ -51,15 +50,15 @@ namespace Sideline.Base.SidelineService {
         }
         
         private void OnOpenCompleted(object state) {
-            // When du is null, the completion is dropped, together with any Error it carries.
-            if ((this.du != null)) {
+            // When OpenCompleted is null, the completion is dropped, together with any Error it carries.
+            if ((this.OpenCompleted != null)) {
                 // The state is the InvokeAsyncCompletedEventArgs that InvokeAsync builds after
                 // OnEndOpen returns. The cast relies on OnOpenCompleted being registered only as
                 // that completion callback.
                 System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
                 // Only the error, cancellation flag and user state are carried into the new args.
                 // The null result array from OnEndOpen is not passed on.
-                this.du(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -98,13 +97,13 @@ namespace Sideline.Base.SidelineService {
         }
         
         private void OnCloseCompleted(object state) {
-            // When dv is null, the close completion is dropped, together with any Error it
+            // When CloseCompleted is null, the close completion is dropped, together with any Error it
             // carries.
-            if ((this.dv != null)) {
+            if ((this.CloseCompleted != null)) {
                 // The cast relies on OnCloseCompleted being passed to InvokeAsync only as the
                 // close completion callback.
                 System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISidelineService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -710,6 +709,189 @@ namespace Sideline.Base.SidelineService {
                 Sideline.Wcf.Data.TeamTitle[] _result = ((Sideline.Wcf.Data.TeamTitle[])(base.EndInvoke("TeamTitles_SelectActiveByTeamId", _args, result)));
                 return _result;
             }
+            
+            public System.IAsyncResult BeginSchoolEvents_SelectActiveBySchoolId(int schoolId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = schoolId;
+                System.IAsyncResult _result = base.BeginInvoke("SchoolEvents_SelectActiveBySchoolId", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.SchoolEvent[] EndSchoolEvents_SelectActiveBySchoolId(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.SchoolEvent[] _result = ((Sideline.Wcf.Data.SchoolEvent[])(base.EndInvoke("SchoolEvents_SelectActiveBySchoolId", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginSchoolEvents_SelectActiveByDateAndSchoolId(System.DateTime eventDate, int schoolId, string timeZoneIdString, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = eventDate;
+                _args[1] = schoolId;
+                _args[2] = timeZoneIdString;
+                System.IAsyncResult _result = base.BeginInvoke("SchoolEvents_SelectActiveByDateAndSchoolId", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.SchoolEvent[] EndSchoolEvents_SelectActiveByDateAndSchoolId(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.SchoolEvent[] _result = ((Sideline.Wcf.Data.SchoolEvent[])(base.EndInvoke("SchoolEvents_SelectActiveByDateAndSchoolId", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginSchoolSponsors_SelectActiveBySchoolId(int schoolId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = schoolId;
+                System.IAsyncResult _result = base.BeginInvoke("SchoolSponsors_SelectActiveBySchoolId", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.SchoolSponsor[] EndSchoolSponsors_SelectActiveBySchoolId(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.SchoolSponsor[] _result = ((Sideline.Wcf.Data.SchoolSponsor[])(base.EndInvoke("SchoolSponsors_SelectActiveBySchoolId", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginIOsDeviceRegistration_Save(Sideline.Wcf.Data.iOSDeviceRegistration registration, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = registration;
+                System.IAsyncResult _result = base.BeginInvoke("IOsDeviceRegistration_Save", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.iOSDeviceRegistration EndIOsDeviceRegistration_Save(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.iOSDeviceRegistration _result = ((Sideline.Wcf.Data.iOSDeviceRegistration)(base.EndInvoke("IOsDeviceRegistration_Save", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeviceRegistrationTypes_SelectActive(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("DeviceRegistrationTypes_SelectActive", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.DeviceRegistrationType[] EndDeviceRegistrationTypes_SelectActive(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.DeviceRegistrationType[] _result = ((Sideline.Wcf.Data.DeviceRegistrationType[])(base.EndInvoke("DeviceRegistrationTypes_SelectActive", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginIOsSchoolDeviceRegistration_Save(Sideline.Wcf.Data.iOSSchoolDeviceRegistration registration, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = registration;
+                System.IAsyncResult _result = base.BeginInvoke("IOsSchoolDeviceRegistration_Save", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.iOSSchoolDeviceRegistration EndIOsSchoolDeviceRegistration_Save(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.iOSSchoolDeviceRegistration _result = ((Sideline.Wcf.Data.iOSSchoolDeviceRegistration)(base.EndInvoke("IOsSchoolDeviceRegistration_Save", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginPushNotifications_SendTeamScoreNotification(int teamId, int gameId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = teamId;
+                _args[1] = gameId;
+                System.IAsyncResult _result = base.BeginInvoke("PushNotifications_SendTeamScoreNotification", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndPushNotifications_SendTeamScoreNotification(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("PushNotifications_SendTeamScoreNotification", _args, result);
+            }
+            
+            public System.IAsyncResult BeginPushNotifications_SendTeamNotification(int teamId, string headline, string message, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = teamId;
+                _args[1] = headline;
+                _args[2] = message;
+                System.IAsyncResult _result = base.BeginInvoke("PushNotifications_SendTeamNotification", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndPushNotifications_SendTeamNotification(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("PushNotifications_SendTeamNotification", _args, result);
+            }
+            
+            public System.IAsyncResult BeginPushNotifications_SelectSchoolPushById(int pushId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = pushId;
+                System.IAsyncResult _result = base.BeginInvoke("PushNotifications_SelectSchoolPushById", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.SchoolPush EndPushNotifications_SelectSchoolPushById(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.SchoolPush _result = ((Sideline.Wcf.Data.SchoolPush)(base.EndInvoke("PushNotifications_SelectSchoolPushById", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginPushNotifications_SelectTeamPushById(int pushId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = pushId;
+                System.IAsyncResult _result = base.BeginInvoke("PushNotifications_SelectTeamPushById", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.TeamPush EndPushNotifications_SelectTeamPushById(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.TeamPush _result = ((Sideline.Wcf.Data.TeamPush)(base.EndInvoke("PushNotifications_SelectTeamPushById", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginAppLoadMessage_SelectActive(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("AppLoadMessage_SelectActive", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.AppLoadMessage EndAppLoadMessage_SelectActive(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.AppLoadMessage _result = ((Sideline.Wcf.Data.AppLoadMessage)(base.EndInvoke("AppLoadMessage_SelectActive", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginSchoolLoadMessage_SelectActiveBySchoolId(int schoolId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = schoolId;
+                System.IAsyncResult _result = base.BeginInvoke("SchoolLoadMessage_SelectActiveBySchoolId", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.SchoolLoadMessage EndSchoolLoadMessage_SelectActiveBySchoolId(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.SchoolLoadMessage _result = ((Sideline.Wcf.Data.SchoolLoadMessage)(base.EndInvoke("SchoolLoadMessage_SelectActiveBySchoolId", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginTeamGalleries_SelectByTeamId(int teamId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = teamId;
+                System.IAsyncResult _result = base.BeginInvoke("TeamGalleries_SelectByTeamId", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.Data.TeamGallery[] EndTeamGalleries_SelectByTeamId(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.Data.TeamGallery[] _result = ((Sideline.Wcf.Data.TeamGallery[])(base.EndInvoke("TeamGalleries_SelectByTeamId", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginHomeScreen_GetRecentInfo(int teamId, int imageCount, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = teamId;
+                _args[1] = imageCount;
+                System.IAsyncResult _result = base.BeginInvoke("HomeScreen_GetRecentInfo", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Sideline.Wcf.HomeScreenData EndHomeScreen_GetRecentInfo(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Sideline.Wcf.HomeScreenData _result = ((Sideline.Wcf.HomeScreenData)(base.EndInvoke("HomeScreen_GetRecentInfo", _args, result)));
+                return _result;
+            }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace SidelineAndroid.Base.SidelineService1 {
     using System;
     using Sideline.Wcf.Data;
     
@@ -584,4 +583,3 @@ namespace SidelineAndroid.Base.SidelineService1 {
             this.TeamNewsItem_SaveAsync(newsItem, null);
         }
     }
-}
