@@ -316,6 +316,39 @@ namespace SidelineAndroid {
 			// aapt resource value: 0x7f020001
 			public const int aboutbackgroundx = 2130837505;
 			
+			// aapt resource value: 0x7f020025
+			public const int appbtn_about = 2130837541;
+			
+			// aapt resource value: 0x7f020026
+			public const int appbtn_accomplishments = 2130837542;
+			
+			// aapt resource value: 0x7f020027
+			public const int appbtn_calendar = 2130837543;
+			
+			// aapt resource value: 0x7f020028
+			public const int appbtn_home = 2130837544;
+			
+			// aapt resource value: 0x7f020029
+			public const int appbtn_news = 2130837545;
+			
+			// aapt resource value: 0x7f02002a
+			public const int appbtn_photos = 2130837546;
+			
+			// aapt resource value: 0x7f02002b
+			public const int appbtn_roster = 2130837547;
+			
+			// aapt resource value: 0x7f02002c
+			public const int appbtn_schedule = 2130837548;
+			
+			// aapt resource value: 0x7f02002d
+			public const int appbtn_settings = 2130837549;
+			
+			// aapt resource value: 0x7f02002e
+			public const int appbtn_sponsors = 2130837550;
+			
+			// aapt resource value: 0x7f02002f
+			public const int appbtn_videos = 2130837551;
+			
 			// aapt resource value: 0x7f020002
 			public const int at = 2130837506;
 			
@@ -330,6 +363,9 @@ namespace SidelineAndroid {
 			
 			// aapt resource value: 0x7f020006
 			public const int bowling_ball = 2130837510;
+			
+			// aapt resource value: 0x7f020030
+			public const int button_drop_shadow = 2130837552;
 			
 			// aapt resource value: 0x7f020007
 			public const int calendar = 2130837511;
@@ -431,6 +467,9 @@ namespace SidelineAndroid {
 		
 		public class Id {
 			
+			// aapt resource value: 0x7f0600ac
+			public const int button_back = 2131099820;
+			
 			// aapt resource value: 0x7f06000d
 			public const int CenterText = 2131099661;
 			
@@ -449,6 +488,9 @@ namespace SidelineAndroid {
 			// aapt resource value: 0x7f06008e
 			public const int Final = 2131099790;
 			
+			// aapt resource value: 0x7f0600ad
+			public const int gallery = 2131099821;
+			
 			// aapt resource value: 0x7f060087
 			public const int GameDate = 2131099783;
 			
@@ -464,8 +506,95 @@ namespace SidelineAndroid {
 			// aapt resource value: 0x7f060034
 			public const int Images = 2131099700;
 			
+			// aapt resource value: 0x7f0600ae
+			public const int ImageView = 2131099822;
+			
+			// aapt resource value: 0x7f0600af
+			public const int imageView_about = 2131099823;
+			
+			// aapt resource value: 0x7f0600b0
+			public const int imageView_accomplishments = 2131099824;
+			
+			// aapt resource value: 0x7f0600b1
+			public const int imageView_admin = 2131099825;
+			
+			// aapt resource value: 0x7f0600b2
+			public const int imageView_awayTeamHelmet = 2131099826;
+			
+			// aapt resource value: 0x7f0600b3
+			public const int imageView_calendar = 2131099827;
+			
+			// aapt resource value: 0x7f0600b4
+			public const int imageView_home = 2131099828;
+			
+			// aapt resource value: 0x7f0600b5
+			public const int imageView_homeTeamHelmet = 2131099829;
+			
+			// aapt resource value: 0x7f0600b6
+			public const int imageView_news = 2131099830;
+			
+			// aapt resource value: 0x7f0600b7
+			public const int imageView_photos = 2131099831;
+			
+			// aapt resource value: 0x7f0600b8
+			public const int imageView_register = 2131099832;
+			
+			// aapt resource value: 0x7f0600b9
+			public const int imageView_roster = 2131099833;
+			
+			// aapt resource value: 0x7f0600ba
+			public const int imageView_schedule = 2131099834;
+			
+			// aapt resource value: 0x7f0600bb
+			public const int imageView_sponsors = 2131099835;
+			
+			// aapt resource value: 0x7f0600bc
+			public const int imageView_teams = 2131099836;
+			
+			// aapt resource value: 0x7f0600bd
+			public const int imageView_videos = 2131099837;
+			
 			// aapt resource value: 0x7f06000b
 			public const int LeftText = 2131099659;
+			
+			// aapt resource value: 0x7f0600be
+			public const int menu_about = 2131099838;
+			
+			// aapt resource value: 0x7f0600bf
+			public const int menu_accomplishments = 2131099839;
+			
+			// aapt resource value: 0x7f0600c0
+			public const int menu_admin = 2131099840;
+			
+			// aapt resource value: 0x7f0600c1
+			public const int menu_calendar = 2131099841;
+			
+			// aapt resource value: 0x7f0600c2
+			public const int menu_home = 2131099842;
+			
+			// aapt resource value: 0x7f0600c3
+			public const int menu_news = 2131099843;
+			
+			// aapt resource value: 0x7f0600c4
+			public const int menu_photos = 2131099844;
+			
+			// aapt resource value: 0x7f0600c5
+			public const int menu_register = 2131099845;
+			
+			// aapt resource value: 0x7f0600c6
+			public const int menu_roster = 2131099846;
+			
+			// aapt resource value: 0x7f0600c7
+			public const int menu_schedule = 2131099847;
+			
+			// aapt resource value: 0x7f0600c8
+			public const int menu_settings = 2131099848;
+			
+			// aapt resource value: 0x7f0600c9
+			public const int menu_sponsors = 2131099849;
+			
+			// aapt resource value: 0x7f0600ca
+			public const int menu_videos = 2131099850;
 			
 			// aapt resource value: 0x7f06006d
 			public const int PhotoGridLayout = 2131099757;
@@ -481,6 +610,15 @@ namespace SidelineAndroid {
 			
 			// aapt resource value: 0x7f060078
 			public const int PlayerPosition = 2131099768;
+			
+			// aapt resource value: 0x7f0600cb
+			public const int relativeLayout_alerts = 2131099851;
+			
+			// aapt resource value: 0x7f0600cc
+			public const int relativeLayout_GamesPanel = 2131099852;
+			
+			// aapt resource value: 0x7f0600cd
+			public const int relativeLayout_NewsPanel = 2131099853;
 			
 			// aapt resource value: 0x7f06007a
 			public const int RightText = 2131099770;
@@ -502,6 +640,66 @@ namespace SidelineAndroid {
 			
 			// aapt resource value: 0x7f060036
 			public const int TeamNames = 2131099702;
+			
+			// aapt resource value: 0x7f0600ce
+			public const int textView_about = 2131099854;
+			
+			// aapt resource value: 0x7f0600cf
+			public const int textView_accomplishments = 2131099855;
+			
+			// aapt resource value: 0x7f0600d0
+			public const int textView_admin = 2131099856;
+			
+			// aapt resource value: 0x7f0600d1
+			public const int textView_alertMessage = 2131099857;
+			
+			// aapt resource value: 0x7f0600d2
+			public const int textView_awayTeam = 2131099858;
+			
+			// aapt resource value: 0x7f0600d3
+			public const int textView_calendar = 2131099859;
+			
+			// aapt resource value: 0x7f0600d4
+			public const int textView_gameDate = 2131099860;
+			
+			// aapt resource value: 0x7f0600d5
+			public const int textView_home = 2131099861;
+			
+			// aapt resource value: 0x7f0600d6
+			public const int textView_homeTeam = 2131099862;
+			
+			// aapt resource value: 0x7f0600d7
+			public const int textView_news = 2131099863;
+			
+			// aapt resource value: 0x7f0600d8
+			public const int textView_NewsContent = 2131099864;
+			
+			// aapt resource value: 0x7f0600d9
+			public const int textView_NewsDate = 2131099865;
+			
+			// aapt resource value: 0x7f0600da
+			public const int textView_NewsTitle = 2131099866;
+			
+			// aapt resource value: 0x7f0600db
+			public const int textView_photos = 2131099867;
+			
+			// aapt resource value: 0x7f0600dc
+			public const int textView_register = 2131099868;
+			
+			// aapt resource value: 0x7f0600dd
+			public const int textView_roster = 2131099869;
+			
+			// aapt resource value: 0x7f0600de
+			public const int textView_schedule = 2131099870;
+			
+			// aapt resource value: 0x7f0600df
+			public const int textView_sponsors = 2131099871;
+			
+			// aapt resource value: 0x7f0600e0
+			public const int textView_teams = 2131099872;
+			
+			// aapt resource value: 0x7f0600e1
+			public const int textView_videos = 2131099873;
 			
 			// aapt resource value: 0x7f0600aa
 			public const int Title = 2131099818;
@@ -1000,11 +1198,17 @@ namespace SidelineAndroid {
 			// aapt resource value: 0x7f030009
 			public const int GameNewsMenu = 2130903049;
 			
+			// aapt resource value: 0x7f03001f
+			public const int Main = 2130903071;
+			
 			// aapt resource value: 0x7f03000a
 			public const int Main2 = 2130903050;
 			
 			// aapt resource value: 0x7f03000b
 			public const int menu = 2130903051;
+			
+			// aapt resource value: 0x7f030020
+			public const int Menu = 2130903072;
 			
 			// aapt resource value: 0x7f03000c
 			public const int MenuFromButton = 2130903052;
@@ -1050,6 +1254,9 @@ namespace SidelineAndroid {
 			
 			// aapt resource value: 0x7f03001a
 			public const int StaffMemberLayout = 2130903066;
+			
+			// aapt resource value: 0x7f030021
+			public const int TeamListItem = 2130903073;
 			
 			// aapt resource value: 0x7f03001b
 			public const int TeamsCellLayout = 2130903067;

@@ -14,7 +14,6 @@ using Android.Views.Animations;
 
 
 using Sideline.Wcf.Data;
-using SidelineAndroid.Base.Wcf;
 
 namespace SidelineAndroid.Base
 {

@@ -106,7 +106,7 @@ namespace SidelineAndroid.Base
 				RunOnUiThread (() => {
 					StartActivity(AppDelegate.Facebook.GetShareUI (this, sharedItem, result => 
 					{
-						if (result == ShareResult.Sent) {
+						if (result == ShareResult.Done) {
 							// item was shared to service!
 							new AlertDialog.Builder(this).SetMessage("Item posted.").SetNeutralButton("Ok", delegate{}).Show();
 						}	
@@ -122,7 +122,7 @@ namespace SidelineAndroid.Base
 				RunOnUiThread (() => {
 					StartActivity(AppDelegate.Twitter.GetShareUI (this, sharedItem, result => 
 					{
-						if (result == ShareResult.Sent) {
+						if (result == ShareResult.Done) {
 							// item was shared to service!
 							new AlertDialog.Builder(this).SetMessage("Item posted.").SetNeutralButton("Ok", delegate{}).Show();
 						}	

@@ -15,7 +15,6 @@ using Android.Views;
 using Android.Widget;
 
 using Xamarin.Social.Services;
-using SidelineAndroid.Adapters;
 using Com.Google.Analytics.Tracking.Android;
 
 using Sideline.Wcf.Data;

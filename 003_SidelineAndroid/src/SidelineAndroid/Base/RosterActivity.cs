@@ -13,7 +13,6 @@ using Android.Views.Animations;
 using Com.Google.Analytics.Tracking.Android;
 
 using SidelineAndroid.Base;
-using SidelineAndroid.Adapters;
 using Sideline.Wcf.Data;
 
 namespace SidelineAndroid.Base

@@ -16,7 +16,6 @@ using Android.Widget;
 using Java.Lang;
 
 using Sideline.Wcf.Data;
-using SidelineAndroid.Base.Wcf;
 
 namespace SidelineAndroid.Base
 {
