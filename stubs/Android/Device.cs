@@ -91,8 +91,8 @@ namespace Android.Host
 
 		public static Device Start(Assembly app, string dataDir, bool connected = true)
 		{
-			Directory.CreateDirectory(dataDir);
-			// Personal files of the app (facts.db) live in the device's storage.
+			// The app's personal files (facts.db) live in the device's storage: .NET's Personal folder is $HOME/Documents.
+			Directory.CreateDirectory(Path.Combine(dataDir, "Documents"));
 			System.Environment.SetEnvironmentVariable("HOME", dataDir);
 			var device = new Device { Ui = new Looper(), App = app, DataDir = dataDir, Connected = connected };
 			var prefs = Path.Combine(dataDir, "shared_prefs.json");
@@ -136,7 +136,7 @@ namespace Android.Host
 			while (DateTime.UtcNow < end)
 			{
 				quiet = Ui.Idle ? quiet + 1 : 0;
-				if (quiet >= 5) return true;
+				if (quiet >= 10) return true;
 				Thread.Sleep(20);
 			}
 			return false;

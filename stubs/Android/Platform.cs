@@ -297,6 +297,7 @@ namespace Java.IO
 		public string Path { get; private set; }
 		public bool Exists() { return System.IO.File.Exists(Path) || Directory.Exists(Path); }
 		public bool Mkdirs() { Directory.CreateDirectory(Path); return true; }
+		public override string ToString() { return Path; }
 	}
 
 	public class FileOutputStream : Java.Lang.Object

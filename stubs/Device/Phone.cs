@@ -32,12 +32,18 @@ namespace SidelineDevice
 		/// <summary>Carries out one typed command, waits until the app is done with it, and returns the screen.</summary>
 		public string Do(string command)
 		{
+			Act(command);
+			return Screen();
+		}
+
+		/// <summary>Carries out one typed command and waits until the app is done with it.</summary>
+		public void Act(string command)
+		{
 			var words = command.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
-			if (words.Length == 0) return Screen();
+			if (words.Length == 0) return;
 			var rest = string.Join(" ", words.Skip(1));
 			Device.Ui.Invoke(() => Run(words[0], words.Skip(1).ToArray(), rest));
 			Device.WaitIdle();
-			return Screen();
 		}
 
 		void Run(string verb, string[] args, string rest)

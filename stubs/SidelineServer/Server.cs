@@ -25,7 +25,9 @@ namespace SidelineServer
 		static readonly byte[] BlankPng = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4//8/AAX+Av4N70a4AAAAAElFTkSuQmCC");
 
 		public SidelineService Service { get; private set; }
+		public VoteHub Hub { get; private set; }
 		public string Url { get; private set; }
+		string dataFile;
 		readonly ConcurrentDictionary<string, byte[]> uploads = new ConcurrentDictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
 		WebApplication app;
 
@@ -39,7 +41,8 @@ namespace SidelineServer
 
 		public static Server Start(string url, string dataFile)
 		{
-			var server = new Server { Service = SidelineService.Load(dataFile) };
+			var server = new Server { dataFile = dataFile };
+			server.Reset();
 			var builder = WebApplication.CreateSlimBuilder();
 			builder.Logging.ClearProviders();
 			builder.WebHost.UseUrls(url);
@@ -50,15 +53,20 @@ namespace SidelineServer
 			return server;
 		}
 
-		public void Stop()
+		/// <summary>Goes back to the data file's contents, with no uploads and no votes.</summary>
+		public void Reset()
 		{
-			app.StopAsync().GetAwaiter().GetResult();
+			Service = SidelineService.Load(dataFile);
+			uploads.Clear();
+			Hub = new VoteHub();
 		}
 
 		async Task Handle(HttpContext context)
 		{
 			var path = context.Request.Path.Value ?? "";
-			if (path.EndsWith("/SidelineService.svc", StringComparison.OrdinalIgnoreCase) && context.Request.Method == "POST")
+			if (path.StartsWith("/signalr/", StringComparison.OrdinalIgnoreCase))
+				await Hub.Handle(context, path.Substring("/signalr/".Length).ToLowerInvariant());
+			else if (path.EndsWith("/SidelineService.svc", StringComparison.OrdinalIgnoreCase) && context.Request.Method == "POST")
 				await Soap(context);
 			else if (path.EndsWith("/slupload.aspx", StringComparison.OrdinalIgnoreCase) && context.Request.Method == "POST")
 				await Upload(context);

@@ -1,7 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Threading;
+using SidelineAndroid.Base;
+using SidelineDevice;
 using Xunit;
 
 namespace SidelineAndroid.Tests
@@ -30,5 +34,66 @@ namespace SidelineAndroid.Tests
 	[CollectionDefinition("server", DisableParallelization = true)]
 	public class ServerCollection
 	{
+	}
+
+	// A phone with the app freshly started on the Android stand-in, against the server replacement
+	// with its data as shipped.
+	[Collection("server")]
+	public abstract class AppTest : IDisposable
+	{
+		protected readonly SidelineServer.Server Server;
+		protected Phone Phone;
+		readonly string dataDir = Path.Combine(Path.GetTempPath(), "sideline-test-" + Guid.NewGuid().ToString("N"));
+
+		protected AppTest()
+		{
+			Server = TestServer.Ensure();
+			Server.Reset();
+			// A new app process starts with no state of its own.
+			AppDelegate.CurrentTeam = null;
+			AppDelegate.CurrentSchool = null;
+			AppDelegate.SponsorList = null;
+			AppDelegate.SponsorQueue = null;
+			AppDelegate.DEVICE_TOKEN_ID = 0;
+			Phone = Start();
+		}
+
+		protected Phone Start(bool connected = true)
+		{
+			return new Phone(typeof(SidelineAndroid.SplashActivity).Assembly, dataDir, connected);
+		}
+
+		protected void Act(params string[] commands)
+		{
+			foreach (var command in commands) Phone.Act(command);
+		}
+
+		/// <summary>The screen once it shows the text (the vote hub's traffic is not awaited by the device).</summary>
+		protected string Shows(string text)
+		{
+			var screen = Phone.Screen();
+			for (var i = 0; i < 50 && !screen.Contains(text); i++)
+			{
+				Thread.Sleep(100);
+				screen = Phone.Screen();
+			}
+			Assert.Contains(text, screen);
+			return screen;
+		}
+
+		protected bool Logged(string line)
+		{
+			lock (Phone.Device.Log) return Phone.Device.Log.Any(l => l.Contains(line));
+		}
+
+		protected void LogIn()
+		{
+			Act("tap menu_admin", "type email admin@lakeside.example", "type password sideline", "tap login", "button Ok", "back");
+		}
+
+		public void Dispose()
+		{
+			try { Directory.Delete(dataDir, true); } catch (IOException) { }
+		}
 	}
 }

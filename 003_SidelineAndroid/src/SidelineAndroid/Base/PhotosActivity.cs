@@ -215,7 +215,7 @@ namespace SidelineAndroid.Base
                 this.StartActivityForResult (Intent.CreateChooser (intent, "Select photo"), 0);
             }
             else if(item.ItemId == Resource.Id.refreshphoto) {
-                client.TeamPhotos_SelectActiveByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
+                client.TeamPhotos_SelectByGalleryIdAsync(Intent.GetIntExtra("GalleryID", 0));
                 pd = Android.App.ProgressDialog.Show(this, "Loading", "Loading content");
             }
             return base.OnOptionsItemSelected (item);
@@ -330,6 +330,7 @@ namespace SidelineAndroid.Base
                 tp.Caption = "caption1";
                 tp.IsActive = true;
                 tp.TeamId = AppDelegate.CURRENT_TEAM_ID;
+                tp.GalleryId = Intent.GetIntExtra("GalleryID", 0);
                 tp.AddedBy = 1;
 
                 pd = Android.App.ProgressDialog.Show(this, "Updating...","Updating database");
