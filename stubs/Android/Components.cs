@@ -171,7 +171,6 @@ namespace Macaw.UIComponents
 	/// <summary>A slider of pictures loaded from URLs; it reports ImagesLoaded once all have come.</summary>
 	public class MultiImageView : ImageView
 	{
-		string[] urls = new string[0];
 		readonly List<Tuple<string, int>> loaded = new List<Tuple<string, int>>();
 
 		public MultiImageView(Context context) : base(context) { }
@@ -185,7 +184,6 @@ namespace Macaw.UIComponents
 
 		public void LoadImageList(string[] urls)
 		{
-			this.urls = urls;
 			var ui = Device.Current.Ui;
 			ui.OperationStarted();
 			System.Threading.Tasks.Task.Run(async () =>

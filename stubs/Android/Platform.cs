@@ -220,7 +220,6 @@ namespace Android.Provider
 	public sealed class MediaStore : Java.Lang.Object
 	{
 		public const string ExtraOutput = "output";
-		public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
 	}
 }
 

@@ -159,29 +159,27 @@ namespace SidelineDevice
 
 		void Render(StringBuilder text)
 		{
+			var top = Top;
+			if (top == null) { text.AppendLine("(no app on screen)"); return; }
+			text.AppendLine("== " + top.Label + " (" + top.GetType().Name + ")");
+			if (top.Content != null) Render(top.Content, 1, text);
+			var sliding = top as SlidingActivity;
+			if (sliding != null && sliding.MenuShowing)
 			{
-				var top = Top;
-				if (top == null) { text.AppendLine("(no app on screen)"); return; }
-				text.AppendLine("== " + top.Label + " (" + top.GetType().Name + ")");
-				if (top.Content != null) Render(top.Content, 1, text);
-				var sliding = top as SlidingActivity;
-				if (sliding != null && sliding.MenuShowing)
-				{
-					text.AppendLine("-- side menu");
-					Render(sliding.Behind, 1, text);
-				}
-				foreach (var dialog in top.ShownDialogs)
-				{
-					text.AppendLine("-- dialog: " + string.Join(" | ", new[] { dialog.Title, dialog.Message }.Where(s => !string.IsNullOrEmpty(s)))
-						+ (dialog.ButtonTexts.Any() ? "  [" + string.Join("] [", dialog.ButtonTexts) + "]" : ""));
-					if (dialog.ContentView != null) Render(dialog.ContentView, 2, text);
-				}
-				if (top.OpenMenu != null)
-					text.AppendLine("-- menu: " + string.Join(", ", top.OpenMenu.Items.Select(i => Resources.Name("Id", i.ItemId) + " (" + i.Title + ")")));
-				lock (Device.Gate)
-					foreach (var n in Device.Notifications)
-						text.AppendLine("-- notification " + n.Key + ": " + n.Value.ContentTitle + ": " + n.Value.ContentText);
+				text.AppendLine("-- side menu");
+				Render(sliding.Behind, 1, text);
 			}
+			foreach (var dialog in top.ShownDialogs)
+			{
+				text.AppendLine("-- dialog: " + string.Join(" | ", new[] { dialog.Title, dialog.Message }.Where(s => !string.IsNullOrEmpty(s)))
+					+ (dialog.ButtonTexts.Any() ? "  [" + string.Join("] [", dialog.ButtonTexts) + "]" : ""));
+				if (dialog.ContentView != null) Render(dialog.ContentView, 2, text);
+			}
+			if (top.OpenMenu != null)
+				text.AppendLine("-- menu: " + string.Join(", ", top.OpenMenu.Items.Select(i => Resources.Name("Id", i.ItemId) + " (" + i.Title + ")")));
+			lock (Device.Gate)
+				foreach (var n in Device.Notifications)
+					text.AppendLine("-- notification " + n.Key + ": " + n.Value.ContentTitle + ": " + n.Value.ContentText);
 		}
 
 		static void Render(View view, int depth, StringBuilder text)

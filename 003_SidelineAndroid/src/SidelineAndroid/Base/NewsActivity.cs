@@ -19,11 +19,6 @@ namespace SidelineAndroid.Base
 		/// Lists the current team's news. The admin's menu opens AddTeamNewsActivity; the list is
 		/// loaded again each time the screen comes back, so a posted item shows.
 		/// </summary>
-		protected override void OnCreate (Bundle bundle)
-		{
-			base.OnCreate (bundle);
-		}
-
 		protected override void OnResume ()
 		{
 			base.OnResume ();
