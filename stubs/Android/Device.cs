@@ -100,9 +100,14 @@ namespace Android.Host
 				foreach (var file in JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, JsonElement>>>(File.ReadAllText(prefs)))
 					device.Preferences[file.Key] = file.Value.ToDictionary(v => v.Key, v => Read(v.Value));
 			Current = device;
-			var launcher = app.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-			device.Ui.Post(() => device.StartActivity(null, new Intent(null, launcher), -1));
+			device.Ui.Post(device.Launch);
 			return device;
+		}
+
+		/// <summary>What the launcher does: starts the activity the app marks as its main launcher.</summary>
+		public void Launch()
+		{
+			StartActivity(null, new Intent(null, App.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)), -1);
 		}
 
 		static object Read(JsonElement e)

@@ -87,6 +87,7 @@ namespace SidelineDevice
 					Views().OfType<CalendarView>().First().Pick(day.Year, day.Month - 1, day.Day);
 					break;
 				case "network": Device.Connected = rest == "on"; break;
+				case "start": Device.Launch(); break;
 				default: throw new ArgumentException("Unknown command: " + verb);
 			}
 		}

@@ -6,7 +6,7 @@ namespace SidelineDevice
 {
 	public static class Program
 	{
-		const string Help = "commands: tap <id> | tap <row>/<id> | type <id> <text> | row [<list>] <n> | hold [<list>] <n> | menu | choose <item> | button <text> | back | push <message> | notification | picture <file> | pick <yyyy-mm-dd> | network on|off | quit";
+		const string Help = "commands: tap <id> | tap <row>/<id> | type <id> <text> | row [<list>] <n> | hold [<list>] <n> | menu | choose <item> | button <text> | back | push <message> | notification | picture <file> | pick <yyyy-mm-dd> | network on|off | start | quit";
 
 		public static void Main(string[] args)
 		{
