@@ -262,6 +262,7 @@ namespace Android.Widget
 
 		public override void TapRow(int position)
 		{
+			// Rendering the rows first brings the positions up to date.
 			var rowsNow = Rows;
 			var packed = positions[position];
 			if (packed >= 0)
@@ -273,6 +274,7 @@ namespace Android.Widget
 
 		public override IContextMenuContextMenuInfo RowInfo(int position)
 		{
+			// Rendering the rows first brings the positions up to date.
 			var rowsNow = Rows;
 			return new ExpandableListContextMenuInfo { PackedPosition = positions[position] };
 		}

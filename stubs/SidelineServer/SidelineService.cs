@@ -245,10 +245,5 @@ namespace SidelineServer
 			var game = ScheduleGames.Single(g => g.GameId == gameId);
 			PushNotifications_SendTeamNotification(teamId, "Score update", game.AwayTeam.School.Name + " " + game.AwayTeamScore + " @ " + game.HomeTeam.School.Name + " " + game.HomeTeamScore + (game.ScoreIsFinal ? " Final" : ""));
 		}
-
-		public TeamPush PushNotifications_SelectTeamPushById(int pushId)
-		{
-			return TeamPushes.FirstOrDefault(p => p.PushId == pushId);
-		}
 	}
 }
