@@ -166,7 +166,7 @@ namespace SidelineAndroid
 						// is posted to the UI thread.
 						this.RunOnUiThread(() =>
 						{
-							var newsItem = e.Result;
+							var newsItem = e.Error == null ? e.Result : null;
 							if (newsItem != null)
 							{
 								FindViewById<TextView>(Resource.Id.textView_NewsContent).Text = newsItem.Body;
@@ -177,8 +177,8 @@ namespace SidelineAndroid
 							}
 						
 							// The home panel loads in a chain: news, then schedule, then photos.
-							// The schedule request starts only after the news request completes,
-							// so a failed news call also stops the later steps.
+							// The schedule request starts only after the news request completes;
+							// a failed news call leaves the panel hidden and the chain goes on.
 							client3.Schedules_SelectActiveByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
 						});
 					});
@@ -189,7 +189,7 @@ namespace SidelineAndroid
 					{
 						this.RunOnUiThread(() =>
 						{
-							var schedule = e.Result;
+							var schedule = e.Error == null ? e.Result : null;
 							// Only games dated after the current clock time count; the earliest of
 							// those is shown. When none remain, the panel keeps the height set
 							// before the request.
@@ -244,7 +244,7 @@ namespace SidelineAndroid
 					{
 						this.RunOnUiThread(() =>
 						{
-						if (e.Result != null)
+						if (e.Error == null && e.Result != null)
 						{
 							var gallery = FindViewById<Gallery>(Resource.Id.gallery);
 							// CompareTo gives -1, 0 or 1, so this sorts by sign rather than by
@@ -324,7 +324,7 @@ namespace SidelineAndroid
 							{
 								this.RunOnUiThread(() =>
 								{
-									var newsItem = e1.Result;
+									var newsItem = e1.Error == null ? e1.Result : null;
 									if (newsItem != null)
 									{
 										FindViewById<TextView>(Resource.Id.textView_NewsContent).Text = newsItem.Body;
@@ -350,7 +350,7 @@ namespace SidelineAndroid
 							{
 								this.RunOnUiThread(() =>
 								{
-									var schedule = e1.Result;
+									var schedule = e1.Error == null ? e1.Result : null;
 									if (schedule != null && schedule.ScheduleGames.Count() > 0)
 									{
 										var games = schedule.ScheduleGames.Where(m => m.GameDate > DateTime.Now).ToList();
@@ -386,12 +386,15 @@ namespace SidelineAndroid
 											
 											upcomingGamesRL.LayoutParameters.Height = -2;
 										}
+										else
+										{
+											upcomingGamesRL.LayoutParameters.Height = 0;
+										}
 									}
 									else
 									{
-										// A missing or empty schedule hides the panel. If every
-										// game is in the past, the panel keeps its earlier
-										// contents.
+										// A missing or empty schedule, or one with only past
+										// games, hides the panel.
 										upcomingGamesRL.LayoutParameters.Height = 0;
 									}
 									
@@ -405,18 +408,14 @@ namespace SidelineAndroid
 							{
 								this.RunOnUiThread(() =>
 								{
-								if (e1.Result != null)
+								if (e1.Error == null && e1.Result != null)
 								{
 									var gallery = FindViewById<Gallery>(Resource.Id.gallery);
 									var photos = e1.Result.OrderBy(s => s.DateCreated.CompareTo(DateTime.Now)).ToList();
 
+									// The click handler added at the first load reads the adapter
+									// bound here, so a tap opens the tapped photo of the new team.
 									gallery.Adapter = new GalleryAdapter(this, photos);
-
-									// This handler is added on each reload, and it opens the photo
-									// list instead of a single photo.
-									gallery.ItemClick += delegate(object sender2, Android.Widget.AdapterView.ItemClickEventArgs e2) {
-										StartActivity(typeof(PhotosActivity));
-									};
 								}
 								});
 							});

@@ -19,9 +19,10 @@ namespace SidelineAndroid {
 
             SidelineServiceClient service = SidelineAndroid.Base.WcfClientFactory.Create();
             service.SchoolDeviceToken_Create2Completed += (object sender, SchoolDeviceToken_Create2CompletedEventArgs e) => {
-                // Runs only once the async call completes; until then DEVICE_TOKEN_ID keeps its
-                // earlier value.
-                SidelineAndroid.Base.AppDelegate.DEVICE_TOKEN_ID = e.Result.TokenId;
+                // Runs only once the async call completes; until then, or when the call fails,
+                // DEVICE_TOKEN_ID keeps its earlier value.
+                if (e.Error == null)
+                    SidelineAndroid.Base.AppDelegate.DEVICE_TOKEN_ID = e.Result.TokenId;
             };
             service.SchoolDeviceToken_Create2Async(SidelineAndroid.Base.AppDelegate.SCHOOL_ID, registrationId, 2);
         }

@@ -70,12 +70,14 @@ namespace Android.App
 		internal virtual void PerformCreate(Bundle bundle) { OnCreate(bundle); Created = true; }
 		internal void PerformStart() { Started = true; OnStart(); OnResume(); }
 		internal void PerformStop() { Started = false; OnStop(); }
+		internal void PerformDestroy() { OnDestroy(); }
 		internal void PerformActivityResult(int requestCode, Result resultCode, Intent data) { OnActivityResult(requestCode, resultCode, data); }
 
 		protected virtual void OnCreate(Bundle savedInstanceState) { }
 		protected virtual void OnStart() { }
 		protected virtual void OnResume() { }
 		protected virtual void OnStop() { }
+		protected virtual void OnDestroy() { }
 		protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
 		public virtual void OnCreateContextMenu(IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo) { }
 		public virtual bool OnContextItemSelected(IMenuItem item) { return false; }

@@ -221,6 +221,7 @@ namespace Android.Database
 		int GetColumnIndex(string columnName);
 		string GetString(int columnIndex);
 		bool MoveToFirst();
+		void Close();
 	}
 
 	class Cursor : ICursor
@@ -230,6 +231,7 @@ namespace Android.Database
 		public int GetColumnIndex(string columnName) { return columnName == "_data" ? 0 : -1; }
 		public string GetString(int columnIndex) { return columnIndex == 0 ? path : null; }
 		public bool MoveToFirst() { return path != null; }
+		public void Close() { }
 	}
 }
 

@@ -179,6 +179,7 @@ namespace Android.Host
 			var wasTop = activity == Top;
 			Stack.Remove(activity);
 			if (activity.Started) activity.PerformStop();
+			activity.PerformDestroy();
 			if (wasTop) Resume();
 		}
 

@@ -51,9 +51,8 @@ namespace SidelineAndroid.Base
 				// thread.
 				RunOnUiThread (() => 
 				{
-					// args.Result is used without checking args.Error, so a failed call throws
-					// here.
-					AccomplishmentsScreenAdapter adapter = new AccomplishmentsScreenAdapter(this, args.Result.ToList());
+					// A failed call shows an empty list.
+					AccomplishmentsScreenAdapter adapter = new AccomplishmentsScreenAdapter(this, (args.Error == null ? args.Result : new Sideline.Wcf.Data.TeamTitle[0]).ToList());
 					ListView View = new ListView(this) { Adapter = adapter };
 					
 					SetContentView(View);

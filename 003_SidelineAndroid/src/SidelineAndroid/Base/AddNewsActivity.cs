@@ -35,9 +35,9 @@ namespace SidelineAndroid.Base
                         pd.Dismiss();
                         pd.Dispose();
 
-                        // The push is sent only after the save completes, using the text still in
+                        // The push is sent only after the save succeeds, using the text still in
                         // the form.
-                        if (FindViewById<CheckBox>(Resource.Id.shouldpush).Checked)
+                        if (e2.Error == null && FindViewById<CheckBox>(Resource.Id.shouldpush).Checked)
                         {
                             // A completion handler is attached even though it does nothing.
                             client.PushNotifications_SendTeamNotificationCompleted += (sender2, e3) => {
@@ -47,7 +47,7 @@ namespace SidelineAndroid.Base
                         }
 
                         pd = null;
-                        var alert = new AlertDialog.Builder(this).SetMessage("News item posted.").SetNeutralButton("Ok", delegate { });
+                        var alert = new AlertDialog.Builder(this).SetMessage(e2.Error == null ? "News item posted." : "Error please try again.").SetNeutralButton("Ok", delegate { });
                         alert.Show();
                     });
                 };

@@ -33,9 +33,8 @@ namespace SidelineAndroid.Base
                 {
                     this.RunOnUiThread(() =>
                     {
-                        // A null result is treated as a failed save; the progress dialog is left
-                        // open in that case.
-                        if (e.Result != null)
+                        // A failed call or a null result is treated as a failed save.
+                        if (e.Error == null && e.Result != null)
                         {
                             pd.Hide();
                             pd.Dismiss();
@@ -52,6 +51,7 @@ namespace SidelineAndroid.Base
                         }
                         else
                         {
+                            pd.Dismiss();
                             var alert = new AlertDialog.Builder(this).SetMessage("Error try again.").SetNeutralButton("Ok", delegate { });
                             alert.Show();
                         }

@@ -54,7 +54,7 @@ namespace SidelineAndroid.Base
                     pd.Dismiss();
                     pd.Dispose();
                     pd = null;
-                    var user = e.Result;
+                    var user = e.Error == null ? e.Result : null;
                     // A null user covers both wrong credentials and other failures; nothing is
                     // saved in that case.
                     if (user == null)

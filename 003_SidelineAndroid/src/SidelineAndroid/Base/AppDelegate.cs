@@ -189,7 +189,8 @@ namespace SidelineAndroid.Base
                 {
                     url = string.Format("http://admin.sponsorads.example/SponsorAds/{0}", sponsor.AdImageFilename);
                     retVal.SetUrlDrawable(url);
-                    Bmp = BitmapFactory.DecodeStream(new Java.Net.URL(url).OpenStream());
+                    using (var stream = new Java.Net.URL(url).OpenStream())
+                        Bmp = BitmapFactory.DecodeStream(stream);
                     retVal.SetImageBitmap(Bmp);
                 }
                 else

@@ -51,7 +51,7 @@ namespace SidelineAndroid.Base
 				//Make a row in list
 				//Display the image
 				//Add a label of the name
-				lv.Adapter = new GalleriesAdapter(this, e.Result.ToList());
+				lv.Adapter = new GalleriesAdapter(this, e.Error == null ? e.Result.ToList() : new List<TeamGallery>());
 				lv.ItemClick += (object sender1, Android.Widget.AdapterView.ItemClickEventArgs e1) => 
 					{
 						// The position is used directly as an index into items, since this adapter

@@ -53,7 +53,7 @@ namespace SidelineAndroid.Base
 			{
 				RunOnUiThread (() => 
 				{
-					GameNewsScreenAdapter adapter = new GameNewsScreenAdapter(this, args.Result.ToList());
+					GameNewsScreenAdapter adapter = new GameNewsScreenAdapter(this, (args.Error == null ? args.Result : new GameNewsItem[0]).ToList());
 					lv = new ListView(this) { Adapter = adapter };
 					
 					// Long-pressing a row opens the share menu.

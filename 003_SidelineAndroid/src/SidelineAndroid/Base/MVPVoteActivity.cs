@@ -25,6 +25,7 @@ namespace SidelineAndroid.Base
 	public class MVPVoteActivity : Activity
 	{
 		IHubProxy MvpHub;
+		HubConnection hubConnection;
 		ProgressDialog pd;
 		ListView lv;
 		string GameID;
@@ -53,7 +54,7 @@ namespace SidelineAndroid.Base
 				this.RunOnUiThread (() => {
 					List<ScheduleStaff> staff = new List<ScheduleStaff>();
 
-					var adapter = new RosterScreenAdapter(this, args.Result == null ? new List<ScheduleRoster>() : 
+					var adapter = new RosterScreenAdapter(this, args.Error != null || args.Result == null ? new List<ScheduleRoster>() : 
 						args.Result.ScheduleRosters.Where(m => m.IsActive).OrderBy(m => int.Parse(m.Number)).ToList(), staff, AppDelegate.CURRENT_TEAM_ID);
 					adapter.ShowMVPRank = true;
 					this.lv = new ListView (this);
@@ -104,11 +105,11 @@ namespace SidelineAndroid.Base
 
 		public void CreateSignalrConnection()
 		{
-			var hubConnection = new HubConnection ("http://signalr.votehub.example");
+			hubConnection = new HubConnection ("http://signalr.votehub.example");
 
 			MvpHub = hubConnection.CreateHubProxy ("mvpVoteHub");
 
-			MvpHub.On ("updatePlayerVote", (string gameID, string playerId, string voteCount) => UpdatePlayerVotes (gameID, playerId, voteCount));
+			MvpHub.On ("updatePlayerVote", (string gameID, string playerId, string voteCount) => RunOnUiThread (() => UpdatePlayerVotes (gameID, playerId, voteCount)));
 			hubConnection.Error += (ex) => {
 			};
 
@@ -119,6 +120,10 @@ namespace SidelineAndroid.Base
 			hubConnection.Start ().ContinueWith (task => {
 				if (task.Exception != null) {
 					var ex = task.Exception.InnerExceptions [0];
+					RunOnUiThread(() => {
+						this.pd.Dismiss();
+						new AlertDialog.Builder (this).SetMessage ("Error please try again.").SetNeutralButton ("Ok", delegate { Finish (); }).Show ();
+					});
 
 				} else {
 
@@ -210,7 +215,7 @@ namespace SidelineAndroid.Base
 						{
 						var ListViewOne = FindViewById<ListView> (Resource.Id.mvplist);  
 						
-						View selectedView = ListViewOne.GetChildAt (newIndex);						
+						View selectedView = ListViewOne.GetChildAt (newIndex - ListViewOne.FirstVisiblePosition);						
 						
 						if (moved)
 						{
@@ -287,6 +292,14 @@ namespace SidelineAndroid.Base
 			base.OnStop ();
 			
 			EasyTracker.Instance.ActivityStop (this);
+		}
+
+		protected override void OnDestroy ()
+		{
+			base.OnDestroy ();
+
+			if (hubConnection != null)
+				hubConnection.Stop ();
 		}
 
 	}

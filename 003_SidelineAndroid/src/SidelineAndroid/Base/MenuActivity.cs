@@ -19,9 +19,9 @@ namespace SidelineAndroid.Base
 			base.OnCreate (bundle);	
 			
 			
-		    // The image is made but never attached to a view, so nothing shows on screen.
 		    var imageView = new ImageView(this);	
 			imageView.SetImageResource(Resource.Drawable.spadeicon);	
+			SetContentView(imageView);
 		}
 		
 		/// <summary>

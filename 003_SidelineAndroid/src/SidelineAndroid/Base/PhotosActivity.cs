@@ -143,15 +143,17 @@ namespace SidelineAndroid.Base
                 //download image and save to file
                 string downloadPhoto = string.Format("http://admin.teamsite.example/TeamPhotos/{0}/{1}",AppDelegate.CURRENT_TEAM_ID,pick.PhotoFilename);
                 Java.Net.URL url = new Java.Net.URL(downloadPhoto);
-                System.IO.Stream stream = url.OpenStream();
-
-                CreateDirectoryForPictures();
-                _file = new Java.IO.File(_dir, string.Format("myPhoto_{0}.jpg", System.Guid.NewGuid()));
-                var outp = new Java.IO.FileOutputStream(_file);
+                System.IO.Stream stream = null;
+                Java.IO.FileOutputStream outp = null;
                 byte[] buffer = new byte[4096];
                 int length = 1;
                 try
                 {
+                    stream = url.OpenStream();
+
+                    CreateDirectoryForPictures();
+                    _file = new Java.IO.File(_dir, string.Format("myPhoto_{0}.jpg", System.Guid.NewGuid()));
+                    outp = new Java.IO.FileOutputStream(_file);
                     while (length > 0)
                     {
                       length = stream.Read(buffer, 0, buffer.Length);
@@ -169,11 +171,13 @@ namespace SidelineAndroid.Base
                 }
                 finally
                 {
-                    outp.Close();
-                    stream.Close();
+                    if (outp != null)
+                        outp.Close();
+                    if (stream != null)
+                        stream.Close();
                 }
             }
-            return base.OnOptionsItemSelected (item);
+            return base.OnContextItemSelected (item);
         }
 
         protected void OnGridItemClick (object sender, AdapterView.ItemClickEventArgs e)
@@ -254,8 +258,16 @@ namespace SidelineAndroid.Base
                     Android.Net.Uri uri = Android.Net.Uri.Parse (data.DataString);
                     Android.Database.ICursor cursor = ContentResolver.Query (uri, null, null, null, null);
                     cursor.MoveToFirst ();
-                    string fileLoc = cursor.GetString (cursor.GetColumnIndex ("_data"));
-                    Bitmap bit = BitmapHelpers.LoadAndResizeBitmap (fileLoc, width, height);
+                    int dataColumn = cursor.GetColumnIndex ("_data");
+                    string fileLoc = dataColumn < 0 ? null : cursor.GetString (dataColumn);
+                    cursor.Close ();
+                    Bitmap bit = fileLoc == null ? null : BitmapHelpers.LoadAndResizeBitmap (fileLoc, width, height);
+                    if (bit == null) {
+                        textwriter.Close();
+                        new Android.App.AlertDialog.Builder(this).SetMessage("Error please try again.")
+                        .SetNeutralButton("Ok", delegate { }).Show();
+                        return;
+                    }
                     bit.Compress(Bitmap.CompressFormat.Jpeg, 50, textwriter.BaseStream);
                     textwriter.Close();
                 }
@@ -266,7 +278,7 @@ namespace SidelineAndroid.Base
                 {
                     RunOnUiThread(() =>
                     {
-                        if(e.Result!=null)
+                        if(e.Error==null && e.Result!=null)
                         {
                             new Android.App.AlertDialog.Builder(this).SetMessage("Database updated")
                             .SetNeutralButton("Ok", delegate { }).Show();
@@ -316,7 +328,12 @@ namespace SidelineAndroid.Base
                                 pd.Dismiss();
                                 pd.Dispose();
                                 pd = null;
-                                new Android.App.AlertDialog.Builder(this).SetMessage("File Upload finished")
+                                new Android.App.AlertDialog.Builder(this).SetMessage(e.Error == null ? "File Upload finished" : "Error please try again.")
+                                .SetNeutralButton("Ok", delegate { }).Show();
+                            }
+                            else if (e.Error != null)
+                            {
+                                new Android.App.AlertDialog.Builder(this).SetMessage("Error please try again.")
                                 .SetNeutralButton("Ok", delegate { }).Show();
                             }
                             uploadComplete = true;

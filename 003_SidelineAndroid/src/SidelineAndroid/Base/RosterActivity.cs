@@ -53,7 +53,7 @@ namespace SidelineAndroid.Base
                         { 
                                 RunOnUiThread(() =>
                                 {
-                                        if(args.Result!=null)
+                                        if(args.Error==null && args.Result!=null)
                                         {
                                         List<ScheduleStaff> staffList;
                                         if(args.Result.ScheduleStaffs!=null)
@@ -63,7 +63,7 @@ namespace SidelineAndroid.Base
                                         RosterScreenAdapter screensAdapter = 
                                                 new RosterScreenAdapter(
                                                 this, 
-                                                (args.Result==null?new List<ScheduleRoster>():
+                                                (args.Result.ScheduleRosters==null?new List<ScheduleRoster>():
                                                 args.Result.ScheduleRosters.Where(m=>m.IsActive).OrderBy(
                                                 m=>
                                                 { 
@@ -76,9 +76,8 @@ namespace SidelineAndroid.Base
                                                 }
                                                 catch
                                                 { 
-                                                    m.Number = Regex.Replace(m.Number ?? string.Empty, "[^0-9./]", ""); 
                                                     result = 0;
-                                                    int.TryParse(m.Number,out result);
+                                                    int.TryParse(Regex.Replace(m.Number ?? string.Empty, "[^0-9./]", ""),out result);
                                                     return result;
                                                 }
                                                 }

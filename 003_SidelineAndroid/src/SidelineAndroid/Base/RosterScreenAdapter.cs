@@ -109,6 +109,7 @@ namespace SidelineAndroid.Base
                 }
                 view.FindViewById<TextView>(Resource.Id.PlayerName).Text = item_staff.FirstName + " " + item_staff.LastName;
                 view.FindViewById<TextView>(Resource.Id.PlayerPosition).Text = item_staff.Position;
+                view.FindViewById<TextView>(Resource.Id.PlayerGrade).Text = "";
                 // Invisible, not Gone, so the name and position keep the same layout as player
                 // rows.
                 view.FindViewById<TextView>(Resource.Id.PlayerNumber).Visibility = ViewStates.Invisible;

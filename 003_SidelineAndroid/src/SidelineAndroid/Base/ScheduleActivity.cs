@@ -58,9 +58,9 @@ namespace SidelineAndroid.Base
 				// allows views to be touched there.
 				RunOnUiThread (delegate {
 
-					// A null result becomes an empty list, so the adapters and the array below
-					// still get a valid, zero-length source.
-					if (args.Result == null) {
+					// A failed call or a null result becomes an empty list, so the adapters and
+					// the array below still get a valid, zero-length source.
+					if (args.Error != null || args.Result == null) {
 							
 						_ScheduledGamesList = new List<ScheduleGame>();
 

@@ -32,7 +32,8 @@ namespace SidelineAndroid.Base
 
 					var images = new List<string>();
 
-					foreach(SchoolSponsor sponsor in args.Result) {
+					// A failed call shows no ads.
+					foreach(SchoolSponsor sponsor in args.Error == null ? args.Result : new SchoolSponsor[0]) {
 							// One URL is built per sponsor from its ad file name under a fixed
 							// folder, in the order the service returns them.
 							string imagePath = string.Format("http://admin.teamapp.example/SponsorAds/{0}", sponsor.AdImageFilename);

@@ -33,12 +33,14 @@ namespace SidelineAndroid.Base
             }
             try
             {
-                var db = new SQLite.SQLiteConnection(path, false);
-                // All rows are loaded and shuffled in memory by random GUIDs; the first gives a
-                // uniformly random fact, or null if the table is empty.
-                var query = db.Query<SportsFacts>("select * from SportsFacts");
-                var r = query.OrderBy(x => Guid.NewGuid()).FirstOrDefault();
-                return r;
+                using (var db = new SQLite.SQLiteConnection(path, false))
+                {
+                    // All rows are loaded and shuffled in memory by random GUIDs; the first gives a
+                    // uniformly random fact, or null if the table is empty.
+                    var query = db.Query<SportsFacts>("select * from SportsFacts");
+                    var r = query.OrderBy(x => Guid.NewGuid()).FirstOrDefault();
+                    return r;
+                }
             }
             catch (Exception e)
             {

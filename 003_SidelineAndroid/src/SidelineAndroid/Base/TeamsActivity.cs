@@ -111,9 +111,9 @@ namespace SidelineAndroid.Base
 				{
 					checkBox.Visibility = ViewStates.Visible;
 					checkBox.Checked = checkedItems[position];
-					// Each call adds another handler to a reused checkbox; CheckBoxChanged looks
-					// the name up through Tag rather than position, so repeated calls only set the
-					// same flag again.
+					// A reused checkbox keeps one handler; CheckBoxChanged looks the name up
+					// through Tag rather than position.
+					checkBox.Click -= CheckBoxChanged;
 					checkBox.Click += CheckBoxChanged;
 					checkBox.Tag = items[position];
 				}
@@ -122,8 +122,7 @@ namespace SidelineAndroid.Base
 
 				view.FindViewById<TextView>(Resource.Id.teamname).Text = item;
 
-				// Marks the current team and records its position; with checkboxes shown this is
-				// an index into items, which the Save check relies on.
+				// Marks the current team and records its position.
 				if(AppDelegate.CurrentTeam.Sport.Name == item)
 				{
 					view.SetBackgroundColor(Android.Graphics.Color.Gray);
@@ -202,9 +201,9 @@ namespace SidelineAndroid.Base
 				else if(b.Text == "Save")
 				{
 					var a = lv.Adapter as TeamsAdapter;
-					// SelectedPosition was last set while the checkboxes were drawn, so this reads
-					// the current team's flag as long as it was on screen in edit mode.
-					if(a.checkedItems[a.SelectedPosition] == false)
+					// The current team's flag is found by its name, whether or not its row was
+					// drawn in edit mode.
+					if(a.checkedItems[a.items.IndexOf(AppDelegate.CurrentTeam.Sport.Name)] == false)
 					{
 						//Run it on the UI Thread
 						//This is a modal dialog that wont be dismissed until he hits the ok button
@@ -239,7 +238,7 @@ namespace SidelineAndroid.Base
 			var teamNameList = new List<string>();
 			_svc.Teams_SelectActiveBySchoolIdCompleted += delegate(object sender, Teams_SelectActiveBySchoolIdCompletedEventArgs e) { 
 
-					var teamList = e.Result.ToList();
+					var teamList = e.Error == null ? e.Result.ToList() : new List<Team>();
 
 				foreach(var team in teamList)
 				{

@@ -29,6 +29,12 @@ namespace SidelineAndroid.Base
             SidelineServiceClient client = WcfClientFactory.Create();
             client.ScheduleGame_SelectByIdCompleted += (sender, e) =>
                 {
+                    // Without the game there is nothing to save, so the screen closes.
+                    if (e.Error != null || e.Result == null)
+                    {
+                        new AlertDialog.Builder(this).SetMessage("Error please try again.").SetNeutralButton("Ok", delegate { this.Finish(); }).Show();
+                        return;
+                    }
                     game = e.Result;
                     // The save uses scores read from the form at load time, so the fields must
                     // still hold the entered values.
@@ -44,36 +50,37 @@ namespace SidelineAndroid.Base
 
             SetContentView(Resource.Layout.UpdateGameScoreLayout);
 
+            // Attached once, so each save completes into one handler.
+            client.ScheduleGame_SaveCompleted += (sender, e2) =>
+            {
+                this.RunOnUiThread(() =>
+                {
+                    pd.Hide();
+                    pd.Dismiss();
+                    pd.Dispose();
+                    pd = null;
+                    var alert = new AlertDialog.Builder(this).SetMessage(e2.Error == null ? "Score updated." : "Error please try again.").SetNeutralButton("Ok", delegate
+                    {
+                        if (e2.Error == null)
+                            this.Finish();
+                    });
+                    alert.Show();
+
+                    // The score push is sent after the save succeeds, so it carries the
+                    // stored score.
+                    if (e2.Error == null && FindViewById<CheckBox>(Resource.Id.pushscore).Checked)
+                    {
+                        client.PushNotifications_SendTeamScoreNotificationAsync(AppDelegate.CURRENT_TEAM_ID, Intent.GetIntExtra("gameid", 0));
+                    }
+                });
+            };
+
             FindViewById<Button>(Resource.Id.postbtn).Click += delegate
             {
-                // Both score fields must be non-empty; otherwise the tap does nothing and shows no
-                // message.
-                if (FindViewById<EditText>(Resource.Id.hometeamscore).Text.Length > 0 && FindViewById<EditText>(Resource.Id.awayteamscore).Text.Length > 0)
+                // Both score fields must be non-empty, and a tap while a save is under way does
+                // nothing; otherwise the tap shows no message.
+                if (pd == null && FindViewById<EditText>(Resource.Id.hometeamscore).Text.Length > 0 && FindViewById<EditText>(Resource.Id.awayteamscore).Text.Length > 0)
                 {
-                    // This handler is added on every valid tap, so repeated taps attach several
-                    // handlers to the same client.
-                    client.ScheduleGame_SaveCompleted += (sender, e2) =>
-                    {
-                        this.RunOnUiThread(() =>
-                        {
-                            pd.Hide();
-                            pd.Dismiss();
-                            pd.Dispose();
-                            pd = null;
-                            var alert = new AlertDialog.Builder(this).SetMessage("Score updated.").SetNeutralButton("Ok", delegate
-                            {
-                                this.Finish();
-                            });
-                            alert.Show();
-
-                            // The score push is sent after the save completes, so it carries the
-                            // stored score.
-                            if (FindViewById<CheckBox>(Resource.Id.pushscore).Checked)
-                            {
-                                client.PushNotifications_SendTeamScoreNotificationAsync(AppDelegate.CURRENT_TEAM_ID, Intent.GetIntExtra("gameid", 0));
-                            }
-                        });
-                    };
                     pd = ProgressDialog.Show(this, "Updating Score", "Please Wait...", true);
 
                     // A null HomeTeam is used as the sign that the game has not loaded yet.

@@ -44,9 +44,9 @@ namespace SidelineAndroid.Base
 			service.TeamVideos_SelectActiveByTeamIdCompleted += delegate(object sender, TeamVideos_SelectActiveByTeamIdCompletedEventArgs args) {
 				RunOnUiThread (delegate {
 
-					// A null result becomes an empty list, so the adapter still binds and the list
-					// shows no rows.
-					if (args.Result == null) {
+					// A failed call or a null result becomes an empty list, so the adapter still
+					// binds and the list shows no rows.
+					if (args.Error != null || args.Result == null) {
 							
 						_TeamVideosList = new List<TeamVideo>();
 
