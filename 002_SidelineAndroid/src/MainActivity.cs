@@ -285,8 +285,8 @@ namespace SidelineAndroid
 					client5.SchoolSponsors_SelectActiveBySchoolIdCompleted += new EventHandler<SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs>((object sender4, SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs args4)=>
 					{
 						// This callback is not posted to the UI thread and only updates
-						// AppDelegate. A null result leaves the sponsor list as it was.
-						if(args4.Result != null)
+						// AppDelegate. A failed call or a null result leaves the sponsor list as it was.
+						if(args4.Error == null && args4.Result != null)
 						{
 							var list = args4.Result.ToList();
 							AppDelegate.SponsorList = list;

@@ -312,7 +312,8 @@ namespace Java.Net
 {
 	public class URL : Java.Lang.Object
 	{
-		internal static readonly HttpClient Http = new HttpClient();
+		// A new client each time, so it goes through the proxy set at that time.
+		internal static HttpClient Http { get { return new HttpClient(); } }
 		readonly string spec;
 		public URL(string spec) { this.spec = spec; }
 

@@ -27,6 +27,8 @@ namespace SidelineServer
 		public SidelineService Service { get; private set; }
 		public VoteHub Hub { get; private set; }
 		public string Url { get; private set; }
+		/// <summary>While set, the service answers 503 Service Unavailable, as in an outage.</summary>
+		public bool ServiceUnavailable;
 		string dataFile;
 		readonly ConcurrentDictionary<string, byte[]> uploads = new ConcurrentDictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
 		WebApplication app;
@@ -59,6 +61,7 @@ namespace SidelineServer
 			Service = SidelineService.Load(dataFile);
 			uploads.Clear();
 			Hub = new VoteHub();
+			ServiceUnavailable = false;
 		}
 
 		async Task Handle(HttpContext context)
@@ -67,7 +70,10 @@ namespace SidelineServer
 			if (path.StartsWith("/signalr/", StringComparison.OrdinalIgnoreCase))
 				await Hub.Handle(context, path.Substring("/signalr/".Length).ToLowerInvariant());
 			else if (path.EndsWith("/SidelineService.svc", StringComparison.OrdinalIgnoreCase) && context.Request.Method == "POST")
-				await Soap(context);
+			{
+				if (ServiceUnavailable) context.Response.StatusCode = 503;
+				else await Soap(context);
+			}
 			else if (path.EndsWith("/slupload.aspx", StringComparison.OrdinalIgnoreCase) && context.Request.Method == "POST")
 				await Upload(context);
 			else

@@ -17,6 +17,9 @@ namespace SidelineServer
 	public class VoteHub
 	{
 		readonly ConcurrentDictionary<string, Channel<string>> connections = new ConcurrentDictionary<string, Channel<string>>();
+
+		/// <summary>The clients connected now.</summary>
+		public int Connections { get { return connections.Count; } }
 		readonly Dictionary<string, Dictionary<int, int>> votes = new Dictionary<string, Dictionary<int, int>>();
 		long messageId;
 

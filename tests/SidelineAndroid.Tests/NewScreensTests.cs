@@ -41,6 +41,20 @@ namespace SidelineAndroid.Tests
 		}
 
 		[Fact]
+		public void AFailedTeamNewsPostSaysSoAndCanBeRetried()
+		{
+			LogIn();
+			Act("tap menu_news", "menu", "choose addnews", "type headline Banquet", "type newsdescription Friday at 7");
+			Server.ServiceUnavailable = true;
+			var screen = Phone.Do("tap post");
+			Assert.Contains("-- dialog: Error try again.", screen);
+			Assert.Single(Phone.Top.ShownDialogs);
+			Server.ServiceUnavailable = false;
+			Act("button Ok");
+			Assert.Contains("-- dialog: News item posted.", Phone.Do("tap post"));
+		}
+
+		[Fact]
 		public void AHomePhotoOpensOnItsOwn()
 		{
 			var screen = Phone.Do("row gallery 1");

@@ -44,6 +44,11 @@ namespace SidelineAndroid.Tests
 			Assert.Contains("-- dialog: Photo available in the gallery under the SidelinePhotos album!", Phone.Do("choose savephoto"));
 			var saved = Directory.GetFiles(Path.Combine(Phone.Device.DataDir, "sdcard", "Pictures", "SidelinePhotos"), "myPhoto_*.jpg").Single();
 			Assert.Equal(69, new FileInfo(saved).Length);
+
+			WebDown();
+			Act("button Ok", "hold 1");
+			Assert.Contains("-- dialog: Unable to download photo.", Phone.Do("choose savephoto"));
+			Assert.Null(Phone.Device.Ui.LastError);
 		}
 
 		[Fact]
@@ -71,6 +76,18 @@ namespace SidelineAndroid.Tests
 			Act("tap menu_photos", "row 1", "menu", "choose fromgallery");
 			Assert.Contains("-- dialog: Database updated", Phone.Do("picture " + Picture()));
 			Assert.Equal(602, Server.Service.TeamPhotos.Last().GalleryId);
+		}
+
+		[Fact]
+		public void AFailedUploadIsReported()
+		{
+			LogIn();
+			Act("tap menu_photos", "row 1", "menu", "choose fromgallery");
+			WebDown();
+			var screen = Phone.Do("picture " + Picture());
+			Assert.Contains("-- dialog: Error please try again.", screen);
+			Assert.DoesNotContain("File Upload finished", screen);
+			Assert.DoesNotContain("-- dialog: Uploading", screen);
 		}
 
 		static string Picture()

@@ -122,6 +122,39 @@ namespace SidelineAndroid.Tests
 		}
 
 		[Fact]
+		public void ADoubleTapOnPostSavesTheScoreOnce()
+		{
+			LogIn();
+			Act("tap menu_schedule", "hold 2", "choose viewnews", "menu", "choose updatescore", "type hometeamscore 21", "type awayteamscore 7");
+			Phone.Device.Ui.Invoke(() => { var post = Phone.Top.FindViewById(SidelineAndroid.Base.Resource.Id.postbtn); post.PerformClick(); post.PerformClick(); });
+			Phone.Device.WaitIdle();
+			Assert.Single(Phone.Top.ShownDialogs);
+			Assert.Contains("-- dialog: Score updated.", Phone.Screen());
+			Assert.Null(Phone.Device.Ui.LastError);
+		}
+
+		[Fact]
+		public void WhenTheServiceFailsScoresAndNewsSayErrorAndNothingIsPushed()
+		{
+			LogIn();
+			Act("tap menu_schedule", "hold 2", "choose viewnews", "menu", "choose updatescore", "type hometeamscore 21", "type awayteamscore 7", "tap pushscore");
+			Server.ServiceUnavailable = true;
+			Assert.Contains("-- dialog: Error please try again.", Phone.Do("tap postbtn"));
+			Act("button Ok");
+			Assert.IsType<UpdateGameScoreActivity>(Phone.Top);
+			Act("back", "menu", "choose updatescore");
+			Assert.Contains("-- dialog: Error please try again.", Phone.Screen());
+			Act("button Ok");
+			Assert.IsType<GameNewsActivity>(Phone.Top);
+			Act("menu", "choose addnews", "type headline Kickoff moved", "type newsdescription Now at 6pm", "tap shouldpush");
+			Assert.Contains("-- dialog: Error please try again.", Phone.Do("tap post"));
+			Act("button Ok", "back", "back", "hold 2", "choose viewnews");
+			Assert.DoesNotContain("-- dialog", Phone.Screen());
+			Assert.Empty(Server.Service.TeamPushes);
+			Assert.Null(Phone.Device.Ui.LastError);
+		}
+
+		[Fact]
 		public void AScoreIsNotSavedWhileAFieldIsEmpty()
 		{
 			LogIn();

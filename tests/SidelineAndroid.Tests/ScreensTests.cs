@@ -55,6 +55,20 @@ namespace SidelineAndroid.Tests
 		}
 
 		[Fact]
+		public void WhenTheServiceFailsListScreensCloseTheirDialogsAndLoginIsRefused()
+		{
+			Server.ServiceUnavailable = true;
+			foreach (var entry in new[] { "menu_settings", "menu_schedule", "menu_roster", "menu_photos", "menu_videos", "menu_accomplishments", "menu_sponsors" })
+			{
+				Assert.DoesNotContain("-- dialog", Phone.Do("tap " + entry));
+				Act("back");
+			}
+			Act("tap menu_admin", "type email admin@lakeside.example", "type password sideline");
+			Assert.Contains("-- dialog: Email or password is incorrect please try again.", Phone.Do("tap login"));
+			Assert.Null(Phone.Device.Ui.LastError);
+		}
+
+		[Fact]
 		public void AdminLoginRefusesAWrongPasswordAndKeepsARightOne()
 		{
 			Act("tap menu_admin", "type email admin@lakeside.example", "type password nope");

@@ -60,6 +60,17 @@ namespace SidelineAndroid.Tests
 			Assert.Contains("[textView_awayTeam] \"Lakeside High\"", screen);
 			Assert.Contains("[textView_homeTeam] \"@ Central High\"", screen);
 			Assert.Contains("TeamPhotos/1681404/bb1.jpg", screen);
+
+			screen = Phone.Do("row gallery 0");
+			Assert.IsType<PhotoActivity>(Phone.Top);
+			Assert.Contains("TeamPhotos/1681404/bb1.jpg", screen);
+			Act("back");
+			Assert.IsType<MainActivity>(Phone.Top);
+
+			// Back to a team whose games are all played: no next game is shown.
+			foreach (var game in Server.Service.ScheduleGames) game.GameDate = game.GameDate.AddYears(-10);
+			Act("tap menu_settings", "row 2", "back", "tap menu_home");
+			Assert.Contains("[relativeLayout_GamesPanel] (hidden)", Phone.Screen());
 		}
 
 		[Fact]
@@ -86,6 +97,20 @@ namespace SidelineAndroid.Tests
 			var screen = Phone.Screen();
 			Assert.Contains("[relativeLayout_alerts]\n    [textView_alertMessage] \"Practice cancelled\"", screen);
 			Assert.Single(Server.Service.SchoolDeviceTokens);
+		}
+
+		[Fact]
+		public void WhenTheServiceFailsTheHomeScreenStillClosesItsLoadingDialog()
+		{
+			Server.ServiceUnavailable = true;
+			AppDelegate.DEVICE_TOKEN_ID = 0;
+			Phone = Start();
+			var screen = Phone.Screen();
+			Assert.IsType<MainActivity>(Phone.Top);
+			Assert.DoesNotContain("-- dialog", screen);
+			Assert.Contains("[relativeLayout_NewsPanel] (hidden)", screen);
+			Assert.Null(Phone.Device.Ui.LastError);
+			Assert.Equal(0, AppDelegate.DEVICE_TOKEN_ID);
 		}
 
 		[Fact]

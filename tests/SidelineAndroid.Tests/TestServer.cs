@@ -24,8 +24,10 @@ namespace SidelineAndroid.Tests
 				{
 					server = SidelineServer.Server.Start("http://127.0.0.1:0", Path.Combine(AppContext.BaseDirectory, "data.json"));
 					Environment.SetEnvironmentVariable("SIDELINE_SERVICE_URL", server.Url + "/SidelineWcf/SidelineService.svc");
-					HttpClient.DefaultProxy = new WebProxy(server.Url);
 				}
+				server.ServiceUnavailable = false;
+				// The service is reached directly, the other hosts through the server.
+				HttpClient.DefaultProxy = new WebProxy(server.Url) { BypassProxyOnLocal = true };
 				return server;
 			}
 		}
@@ -61,6 +63,12 @@ namespace SidelineAndroid.Tests
 		protected Phone Start(bool connected = true)
 		{
 			return new Phone(typeof(SidelineAndroid.SplashActivity).Assembly, dataDir, connected);
+		}
+
+		/// <summary>From now on the other hosts (pictures, uploads, the vote hub) can't be reached.</summary>
+		protected static void WebDown()
+		{
+			HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:9");
 		}
 
 		protected void Act(params string[] commands)

@@ -43,6 +43,19 @@ namespace SidelineAndroid.Tests
 			var totals = hub.Invoke<Newtonsoft.Json.Linq.JArray>("getCurrentVoteCount", "9004").Result;
 			Assert.Contains(totals, t => (string)t["playerId"] == "701" && (string)t["totalVotes"] == "3");
 			other.Stop();
+			Act("back");
+			Assert.Equal(0, Server.Hub.Connections);
+		}
+
+		[Fact]
+		public void WithoutTheVoteHubTheLoadingDialogCloses()
+		{
+			Act("tap menu_schedule", "hold 2");
+			WebDown();
+			Act("choose votemvp");
+			Shows("-- dialog: Error please try again.");
+			Act("button Ok");
+			Assert.IsType<ScheduleActivity>(Phone.Top);
 		}
 	}
 }
