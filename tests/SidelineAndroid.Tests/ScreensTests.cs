@@ -57,8 +57,11 @@ namespace SidelineAndroid.Tests
 		[Fact]
 		public void WhenTheServiceFailsListScreensCloseTheirDialogsAndLoginIsRefused()
 		{
+			Act("tap menu_photos");
 			Server.ServiceUnavailable = true;
-			foreach (var entry in new[] { "menu_settings", "menu_schedule", "menu_roster", "menu_photos", "menu_videos", "menu_accomplishments", "menu_sponsors" })
+			Assert.DoesNotContain("-- dialog", Phone.Do("row 0"));
+			Act("back", "back");
+			foreach (var entry in new[] { "menu_settings", "menu_calendar", "menu_schedule", "menu_roster", "menu_photos", "menu_videos", "menu_news", "menu_accomplishments", "menu_sponsors", "menu_register" })
 			{
 				Assert.DoesNotContain("-- dialog", Phone.Do("tap " + entry));
 				Act("back");

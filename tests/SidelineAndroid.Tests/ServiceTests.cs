@@ -1,5 +1,9 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Sideline.Wcf.Data;
 using SidelineAndroid.Base;
@@ -75,6 +79,36 @@ namespace SidelineAndroid.Tests
 				client.PushNotifications_SendTeamScoreNotificationAsync(1681403, 424242);
 			});
 			Assert.NotNull(error);
+		}
+
+		[Fact]
+		public void TheKeyHeaderGoesWithACallFromAnotherThreadThanTheClientsMaker()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			var service = Environment.GetEnvironmentVariable("SIDELINE_SERVICE_URL");
+			Environment.SetEnvironmentVariable("SIDELINE_SERVICE_URL", "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/SidelineWcf/SidelineService.svc");
+			try
+			{
+				SidelineServiceClient client = null;
+				var maker = new Thread(() => client = WcfClientFactory.Create());
+				maker.Start();
+				maker.Join();
+				client.School_SelectByIdAsync(43817);
+				using (var connection = listener.AcceptTcpClient())
+				{
+					var request = new StringBuilder();
+					var buffer = new byte[4096];
+					while (!request.ToString().Contains("</s:Envelope>"))
+						request.Append(Encoding.UTF8.GetString(buffer, 0, connection.GetStream().Read(buffer, 0, buffer.Length)));
+					Assert.Contains("<s:Header><psk xmlns=\"SecurityHeader\">YOUR_WCF_ENCRYPTION_KEY</psk></s:Header>", request.ToString());
+				}
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("SIDELINE_SERVICE_URL", service);
+				listener.Stop();
+			}
 		}
 	}
 }

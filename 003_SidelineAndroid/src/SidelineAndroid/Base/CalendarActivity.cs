@@ -29,7 +29,7 @@ namespace SidelineAndroid.Base
 			ShowLoading ();
 			var service = WcfClientFactory.Create ();
 			service.SchoolEvents_SelectActiveBySchoolIdCompleted += delegate(object sender, SchoolEvents_SelectActiveBySchoolIdCompletedEventArgs args) {
-				RunOnUiThread (() => ShowEvents (args.Result));
+				RunOnUiThread (() => ShowEvents (args.Error == null ? args.Result : null));
 			};
 			service.SchoolEvents_SelectActiveBySchoolIdAsync (AppDelegate.SCHOOL_ID);
 
@@ -37,7 +37,7 @@ namespace SidelineAndroid.Base
 				ShowLoading ();
 				var dayService = WcfClientFactory.Create ();
 				dayService.SchoolEvents_SelectActiveByDateAndSchoolIdCompleted += delegate(object sender1, SchoolEvents_SelectActiveByDateAndSchoolIdCompletedEventArgs args) {
-					RunOnUiThread (() => ShowEvents (args.Result));
+					RunOnUiThread (() => ShowEvents (args.Error == null ? args.Result : null));
 				};
 				// The calendar counts months from 0.
 				dayService.SchoolEvents_SelectActiveByDateAndSchoolIdAsync (new DateTime (e.Year, e.Month + 1, e.DayOfMonth), AppDelegate.SCHOOL_ID, TimeZoneInfo.Local.Id);

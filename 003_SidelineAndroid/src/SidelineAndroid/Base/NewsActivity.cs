@@ -35,7 +35,7 @@ namespace SidelineAndroid.Base
 			var service = WcfClientFactory.Create ();
 			service.TeamNewsItems_SelectActiveByTeamIdCompleted += delegate(object sender, TeamNewsItems_SelectActiveByTeamIdCompletedEventArgs args) {
 				RunOnUiThread (delegate {
-					var news = args.Result == null ? new List<TeamNewsItem> () : args.Result.ToList ();
+					var news = args.Error != null || args.Result == null ? new List<TeamNewsItem> () : args.Result.ToList ();
 					var lv = new ListView (this) { Adapter = new TeamNewsScreenAdapter (this, news) };
 					SetContentView (lv);
 					lv.LayoutAnimation = AnimationUtils.LoadLayoutAnimation (this, Resource.Animation.layout_bottom_to_top_slide);

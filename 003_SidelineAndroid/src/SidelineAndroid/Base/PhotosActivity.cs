@@ -65,7 +65,7 @@ namespace SidelineAndroid.Base
             { 
                 RunOnUiThread(() =>
                 {
-                    if(args.Result!=null)
+                    if(args.Error==null && args.Result!=null)
                         _TeamPhotosList = args.Result.ToList();
                     else
                         _TeamPhotosList = new List<TeamPhoto>();

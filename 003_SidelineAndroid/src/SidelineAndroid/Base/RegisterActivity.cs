@@ -27,7 +27,7 @@ namespace SidelineAndroid.Base
 			var typesService = WcfClientFactory.Create ();
 			typesService.DeviceRegistrationTypes_SelectActiveCompleted += delegate(object sender, DeviceRegistrationTypes_SelectActiveCompletedEventArgs args) {
 				RunOnUiThread (delegate {
-					registrationTypes = args.Result.ToList ();
+					registrationTypes = args.Error == null ? args.Result.ToList () : new List<DeviceRegistrationType> ();
 					userType.Adapter = new ArrayAdapter<string> (this, Android.Resource.Layout.SimpleSpinnerItem, registrationTypes.Select (t => t.Name).ToList ());
 				});
 			};

@@ -334,22 +334,19 @@
             {
                 return;
             }
-            AddCustomHeaderInformation(new System.ServiceModel.OperationContextScope(this.InnerChannel), psk);
+            AddCustomHeaderInformation(this.Endpoint, psk);
         }
 
-        static void AddCustomHeaderInformation(System.ServiceModel.OperationContextScope scope, string psk)
+        // The header is one of the endpoint address's headers, so it goes with every call of this
+        // client, from any thread, and no thread's operation context is replaced.
+        static void AddCustomHeaderInformation(System.ServiceModel.Description.ServiceEndpoint endpoint, string psk)
         {
             if (psk == null)
             {
                 return;
             }
-            var customHeader = new System.ServiceModel.MessageHeader<string>(psk);
-            var untyped = customHeader.GetUntypedHeader("psk", "SecurityHeader");
-            if (System.ServiceModel.OperationContext.Current.OutgoingMessageHeaders != null)
-            {
-                System.ServiceModel.OperationContext.Current.OutgoingMessageHeaders.Add(untyped);
-            }
-            
+            var untyped = System.ServiceModel.Channels.AddressHeader.CreateAddressHeader("psk", "SecurityHeader", psk);
+            endpoint.Address = new System.ServiceModel.EndpointAddress(endpoint.Address.Uri, untyped);
         }
         
         public SidelineServiceClient() {
