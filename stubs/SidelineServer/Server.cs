@@ -61,7 +61,6 @@ namespace SidelineServer
 			Service = SidelineService.Load(dataFile);
 			uploads.Clear();
 			Hub = new VoteHub();
-			ServiceUnavailable = false;
 		}
 
 		async Task Handle(HttpContext context)

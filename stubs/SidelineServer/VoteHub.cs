@@ -17,11 +17,11 @@ namespace SidelineServer
 	public class VoteHub
 	{
 		readonly ConcurrentDictionary<string, Channel<string>> connections = new ConcurrentDictionary<string, Channel<string>>();
+		readonly Dictionary<string, Dictionary<int, int>> votes = new Dictionary<string, Dictionary<int, int>>();
+		long messageId;
 
 		/// <summary>The clients connected now.</summary>
 		public int Connections { get { return connections.Count; } }
-		readonly Dictionary<string, Dictionary<int, int>> votes = new Dictionary<string, Dictionary<int, int>>();
-		long messageId;
 
 		public async Task Handle(HttpContext context, string action)
 		{
