@@ -12,7 +12,7 @@ using Sideline.Wcf.Data;
 
 namespace SidelineAndroid.Base
 {
-    [ActivityAttribute (Label="Post Game News")]			
+    [Activity (Label="Post Game News")]			
 	public class AddNewsActivity : Activity
 	{
 		protected override void OnCreate (Bundle bundle)

@@ -12,7 +12,7 @@ using Sideline.Wcf.Data;
 
 namespace SidelineAndroid.Base
 {
-    [ActivityAttribute (Label="Add Team News")]			
+    [Activity (Label="Add Team News")]			
 	public class AddTeamNewsActivity : Activity
     {
         /// <summary>

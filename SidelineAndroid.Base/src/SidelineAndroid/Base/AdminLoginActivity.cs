@@ -11,7 +11,7 @@ using Android.Views.InputMethods;
 
 namespace SidelineAndroid.Base
 {
-    [ActivityAttribute (Label="Admin Login", ScreenOrientation=ScreenOrientation.Portrait)]			
+    [Activity (Label="Admin Login", ScreenOrientation=ScreenOrientation.Portrait)]			
 	public class AdminLoginActivity : Activity
 	{
 		/// <summary>

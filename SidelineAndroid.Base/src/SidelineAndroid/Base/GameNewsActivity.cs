@@ -82,7 +82,7 @@ namespace SidelineAndroid.Base
 			base.OnCreateContextMenu(menu, v, menuInfo);
 			
 			var inflater = new MenuInflater (this);
-			inflater.Inflate (Resource.Layout.ShareOnlyMenu, (IMenu)menu);
+			inflater.Inflate (Resource.Layout.ShareOnlyMenu, menu);
 			
 		}
 

@@ -11,7 +11,7 @@ using Android.Content.PM;
 
 namespace SidelineAndroid.Base
 {
-    [ActivityAttribute (Label="Notifications")]			
+    [Activity (Label="Notifications")]			
 	public class NotificationActivity : Activity
     {
         /// <summary>

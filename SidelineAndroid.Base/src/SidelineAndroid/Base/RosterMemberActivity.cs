@@ -11,7 +11,7 @@ using UrlImageViewHelper;
 
 namespace SidelineAndroid.Base
 {
-    [ActivityAttribute (Label="Player", ScreenOrientation=ScreenOrientation.Portrait)]			
+    [Activity (Label="Player", ScreenOrientation=ScreenOrientation.Portrait)]			
 	public class RosterMemberActivity : Activity
 	{
 		protected override void OnCreate (Bundle bundle)

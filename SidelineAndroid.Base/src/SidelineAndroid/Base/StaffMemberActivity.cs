@@ -11,7 +11,7 @@ using UrlImageViewHelper;
 
 namespace SidelineAndroid.Base
 {
-    [ActivityAttribute (Label="Staff")]			
+    [Activity (Label="Staff")]			
 	public class StaffMemberActivity : Activity
     {
         /// <summary>

@@ -11,7 +11,7 @@ using Sideline.Wcf.Data;
 
 namespace SidelineAndroid.Base
 {
-    [ActivityAttribute (Label="Update Game Score")]			
+    [Activity (Label="Update Game Score")]			
 	public class UpdateGameScoreActivity : Activity
     {
         private ProgressDialog pd;
