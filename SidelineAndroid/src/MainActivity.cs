@@ -119,8 +119,8 @@ namespace SidelineAndroid
 				{
 					var messageView = FindViewById<TextView>(Resource.Id.textView_alertMessage);
 					messageView.Text = strMSG;
-					// -2 is wrap-content, so the panel sizes to the stored alert text.
-					alertView.LayoutParameters.Height = -2;
+					// Wrap-content sizes the panel to the stored alert text.
+					alertView.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
 				}
 				else
 				{
@@ -134,8 +134,8 @@ namespace SidelineAndroid
 				#region Load the Current Team
 				try
 				{
-					var client0 = WcfClientFactory.Create();
-					client0.School_SelectByIdCompleted += new EventHandler<School_SelectByIdCompletedEventArgs>(
+					var schoolClient = WcfClientFactory.Create();
+					schoolClient.School_SelectByIdCompleted += new EventHandler<School_SelectByIdCompletedEventArgs>(
 						delegate(object sender, School_SelectByIdCompletedEventArgs e)
 						{
 							try
@@ -150,16 +150,16 @@ namespace SidelineAndroid
 							{ }
 						});
 
-					client0.School_SelectByIdAsync(AppDelegate.SCHOOL_ID);
+					schoolClient.School_SelectByIdAsync(AppDelegate.SCHOOL_ID);
 				}
 				catch (Exception ex) { }
 				#endregion
 				
 				#region Load Home Panel
-				var client = WcfClientFactory.Create();
-				var client3 = WcfClientFactory.Create();
-				var client4 = WcfClientFactory.Create();
-				client.TeamNewsItem_SelectLatestByTeamIdCompleted += new EventHandler<TeamNewsItem_SelectLatestByTeamIdCompletedEventArgs>(
+				var newsClient = WcfClientFactory.Create();
+				var scheduleClient = WcfClientFactory.Create();
+				var photosClient = WcfClientFactory.Create();
+				newsClient.TeamNewsItem_SelectLatestByTeamIdCompleted += new EventHandler<TeamNewsItem_SelectLatestByTeamIdCompletedEventArgs>(
 					delegate(object sender, TeamNewsItem_SelectLatestByTeamIdCompletedEventArgs e)
 					{
 						// WCF completion events can arrive off the UI thread, so every view change
@@ -173,18 +173,18 @@ namespace SidelineAndroid
 								FindViewById<TextView>(Resource.Id.textView_NewsDate).Text = newsItem.DateCreated.ToString();
 								FindViewById<TextView>(Resource.Id.textView_NewsTitle).Text = newsItem.Title;
 								
-								latestNewsRL.LayoutParameters.Height = -2;
+								latestNewsRL.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
 							}
 						
 							// The home panel loads in a chain: news, then schedule, then photos.
 							// The schedule request starts only after the news request completes;
 							// a failed news call leaves the panel hidden and the chain goes on.
-							client3.Schedules_SelectActiveByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
+							scheduleClient.Schedules_SelectActiveByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
 						});
 					});
-				client.TeamNewsItem_SelectLatestByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
+				newsClient.TeamNewsItem_SelectLatestByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
 
-				client3.Schedules_SelectActiveByTeamIdCompleted += new EventHandler<Schedules_SelectActiveByTeamIdCompletedEventArgs>(
+				scheduleClient.Schedules_SelectActiveByTeamIdCompleted += new EventHandler<Schedules_SelectActiveByTeamIdCompletedEventArgs>(
 					delegate(object sender, Schedules_SelectActiveByTeamIdCompletedEventArgs e)
 					{
 						this.RunOnUiThread(() =>
@@ -229,17 +229,17 @@ namespace SidelineAndroid
 										FindViewById<ImageView>(Resource.Id.imageView_homeTeamHelmet).SetImageBitmap(null);
 									}
 									
-									upcomingGamesRL.LayoutParameters.Height = -2;
+									upcomingGamesRL.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
 								}
 							}
 							
 							// The photo request starts only after the schedule has been handled,
 							// which makes it the last step of the chain.
-							client4.TeamPhotos_SelectMostRecentNAsync(AppDelegate.CURRENT_TEAM_ID, 10);
+							photosClient.TeamPhotos_SelectMostRecentNAsync(AppDelegate.CURRENT_TEAM_ID, 10);
 						});
 					});
 
-				client4.TeamPhotos_SelectMostRecentNCompleted += new EventHandler<TeamPhotos_SelectMostRecentNCompletedEventArgs>(
+				photosClient.TeamPhotos_SelectMostRecentNCompleted += new EventHandler<TeamPhotos_SelectMostRecentNCompletedEventArgs>(
 					delegate(object sender, TeamPhotos_SelectMostRecentNCompletedEventArgs e)
 					{
 						this.RunOnUiThread(() =>
@@ -264,9 +264,8 @@ namespace SidelineAndroid
 							};
 						}
 		
-							// -2 is wrap-content. The gallery is shown even when no photos came
-							// back.
-							FindViewById<Gallery>(Resource.Id.gallery).LayoutParameters.Height = -2;
+							// The gallery is shown even when no photos came back.
+							FindViewById<Gallery>(Resource.Id.gallery).LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
 		
 							// The loading dialog is closed only here, so it stays up until the
 							// photo request completes.
@@ -281,8 +280,8 @@ namespace SidelineAndroid
 				#region Load Sponsors
 				try
 				{
-					var client5 = WcfClientFactory.Create();
-					client5.SchoolSponsors_SelectActiveBySchoolIdCompleted += new EventHandler<SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs>((object sender4, SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs args4)=>
+					var sponsorsClient = WcfClientFactory.Create();
+					sponsorsClient.SchoolSponsors_SelectActiveBySchoolIdCompleted += new EventHandler<SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs>((object sender4, SchoolSponsors_SelectActiveBySchoolIdCompletedEventArgs args4)=>
 					{
 						// This callback is not posted to the UI thread and only updates
 						// AppDelegate. A failed call or a null result leaves the sponsor list as it was.
@@ -293,7 +292,7 @@ namespace SidelineAndroid
 							AppDelegate.FillSponsorQueue();
 						}
 					});
-					client5.SchoolSponsors_SelectActiveBySchoolIdAsync(AppDelegate.SCHOOL_ID);
+					sponsorsClient.SchoolSponsors_SelectActiveBySchoolIdAsync(AppDelegate.SCHOOL_ID);
 				}
 				catch (Exception ex) {}
 				#endregion
@@ -309,17 +308,17 @@ namespace SidelineAndroid
 						
 						// The pending calls for the old team are aborted, and new clients are
 						// created for the new team.
-						client.Abort();
-						client3.Abort();
-						client4.Abort();
+						newsClient.Abort();
+						scheduleClient.Abort();
+						photosClient.Abort();
 						
 						// The handlers capture these variables rather than the old clients, so
 						// each chained call goes to the newly created client.
-						client = WcfClientFactory.Create();
-						client3 = WcfClientFactory.Create();
-						client4 = WcfClientFactory.Create();
+						newsClient = WcfClientFactory.Create();
+						scheduleClient = WcfClientFactory.Create();
+						photosClient = WcfClientFactory.Create();
 						
-						client.TeamNewsItem_SelectLatestByTeamIdCompleted += new EventHandler<TeamNewsItem_SelectLatestByTeamIdCompletedEventArgs>(
+						newsClient.TeamNewsItem_SelectLatestByTeamIdCompleted += new EventHandler<TeamNewsItem_SelectLatestByTeamIdCompletedEventArgs>(
 							delegate(object sender1, TeamNewsItem_SelectLatestByTeamIdCompletedEventArgs e1)
 							{
 								this.RunOnUiThread(() =>
@@ -330,7 +329,7 @@ namespace SidelineAndroid
 										FindViewById<TextView>(Resource.Id.textView_NewsContent).Text = newsItem.Body;
 										FindViewById<TextView>(Resource.Id.textView_NewsDate).Text = newsItem.DateCreated.ToString();
 										FindViewById<TextView>(Resource.Id.textView_NewsTitle).Text = newsItem.Title;
-										latestNewsRL.LayoutParameters.Height = -2;
+										latestNewsRL.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
 									}
 									else
 									{
@@ -340,12 +339,12 @@ namespace SidelineAndroid
 										latestNewsRL.LayoutParameters.Height = 0;
 									}
 								
-									client3.Schedules_SelectActiveByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
+									scheduleClient.Schedules_SelectActiveByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
 								});
 							});
-						client.TeamNewsItem_SelectLatestByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
+						newsClient.TeamNewsItem_SelectLatestByTeamIdAsync(AppDelegate.CURRENT_TEAM_ID);
 
-						client3.Schedules_SelectActiveByTeamIdCompleted += new EventHandler<Schedules_SelectActiveByTeamIdCompletedEventArgs>(
+						scheduleClient.Schedules_SelectActiveByTeamIdCompleted += new EventHandler<Schedules_SelectActiveByTeamIdCompletedEventArgs>(
 							delegate(object sender1, Schedules_SelectActiveByTeamIdCompletedEventArgs e1)
 							{
 								this.RunOnUiThread(() =>
@@ -384,7 +383,7 @@ namespace SidelineAndroid
 												FindViewById<ImageView>(Resource.Id.imageView_homeTeamHelmet).SetImageBitmap(null);
 											}
 											
-											upcomingGamesRL.LayoutParameters.Height = -2;
+											upcomingGamesRL.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
 										}
 										else
 										{
@@ -399,11 +398,11 @@ namespace SidelineAndroid
 									}
 									
 
-									client4.TeamPhotos_SelectMostRecentNAsync(AppDelegate.CURRENT_TEAM_ID, 10);
+									photosClient.TeamPhotos_SelectMostRecentNAsync(AppDelegate.CURRENT_TEAM_ID, 10);
 								});
 							});
 
-						client4.TeamPhotos_SelectMostRecentNCompleted += new EventHandler<TeamPhotos_SelectMostRecentNCompletedEventArgs>(
+						photosClient.TeamPhotos_SelectMostRecentNCompleted += new EventHandler<TeamPhotos_SelectMostRecentNCompletedEventArgs>(
 							delegate(object sender1, TeamPhotos_SelectMostRecentNCompletedEventArgs e1)
 							{
 								this.RunOnUiThread(() =>

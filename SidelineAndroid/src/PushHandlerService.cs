@@ -36,11 +36,11 @@ namespace SidelineAndroid {
 
             StringBuilder sb = new StringBuilder();
             // Stays empty when no "alert" extra arrives; the empty text is still saved and shown.
-            string test = "";
+            string alert = "";
             if (intent != null && intent.Extras != null) {
                 foreach (string key in intent.Extras.KeySet()) {
                     if (key == "alert") {
-                        test = intent.Extras.Get(key).ToString();
+                        alert = intent.Extras.Get(key).ToString();
                     }
                     sb.AppendLine(key + "=" + intent.Extras.Get(key).ToString());
                 }
@@ -49,12 +49,12 @@ namespace SidelineAndroid {
             //notification code
             var prefs = GetSharedPreferences("alerts", FileCreationMode.Private);
             var prefEditor = prefs.Edit();
-            prefEditor.PutString("last_msg", test);
+            prefEditor.PutString("last_msg", alert);
             prefEditor.PutString("last_msg_id", "1");
             // Commit writes synchronously, so the message is stored before the notification can be
             // tapped.
             prefEditor.Commit();
-            this.createNotification("Sideline Notification", test);
+            this.createNotification("Sideline Notification", alert);
         }
 
         protected override bool OnRecoverableError(Context context, string errorId) {

@@ -84,6 +84,7 @@ namespace Android.Views
 
 		public class LayoutParams : Java.Lang.Object
 		{
+			public const int WrapContent = -2;
 			public LayoutParams(int height) { Height = height; }
 			public int Height { get; set; }
 		}

@@ -40,7 +40,7 @@ namespace SidelineAndroid.Base
             base.OnCreate (bundle);
             pd = new ProgressDialog(this);
 
-            var teamId = this.Intent.GetIntExtra("GalleryID", 0);
+            var galleryId = this.Intent.GetIntExtra("GalleryID", 0);
             // Sponsor image loading
             ImageView imageView = AppDelegate.GetImageViewOfNextSponsor(this);
 
@@ -90,18 +90,18 @@ namespace SidelineAndroid.Base
                     {
                         new Android.App.AlertDialog.Builder(this)
                             .SetMessage("You can now access additional functionality by clicking and holding on a photo!")
-                            .SetPositiveButton("Got it thanks!",(param0,param1)=>
+                            .SetPositiveButton("Got it thanks!", delegate
                               {
                                     var editor = sharedPrefs.Edit();
                                     editor.PutBoolean("hidehint",true);
                                     editor.Commit();
                              })
-                            .SetNegativeButton("Remind me later", (param0,param1)=>{})
+                            .SetNegativeButton("Remind me later", delegate { })
                             .Show();
                     }
                 });
             };
-            client.TeamPhotos_SelectByGalleryIdAsync(teamId);
+            client.TeamPhotos_SelectByGalleryIdAsync(galleryId);
         }
 
         public override void OnCreateContextMenu (IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo)
@@ -120,8 +120,8 @@ namespace SidelineAndroid.Base
                 string shareString = 
                     "Check out this cool photo!\n" +                    
                     string.Format("http://admin.teamsite.example/TeamPhotos/{0}/{1}",AppDelegate.CURRENT_TEAM_ID,pick.PhotoFilename);
-                var item2 = new Xamarin.Social.Item (shareString);
-                RunOnUiThread(()=>StartActivity (AppDelegate.Facebook.GetShareUI (this, item2, delegate (Xamarin.Social.ShareResult result) {
+                var sharedItem = new Xamarin.Social.Item (shareString);
+                RunOnUiThread(()=>StartActivity (AppDelegate.Facebook.GetShareUI (this, sharedItem, delegate (Xamarin.Social.ShareResult result) {
                     if (result == Xamarin.Social.ShareResult.Done)
                         
                         new Android.App.AlertDialog.Builder(this).SetMessage("Item posted.")
@@ -132,8 +132,8 @@ namespace SidelineAndroid.Base
                 string shareString = 
                     "Check out this cool photo!\n" +                    
                         string.Format("http://admin.teamsite.example/TeamPhotos/{0}/{1}",AppDelegate.CURRENT_TEAM_ID,pick.PhotoFilename);
-                var item2 = new Xamarin.Social.Item (shareString);
-                RunOnUiThread(()=>StartActivity (AppDelegate.Twitter.GetShareUI (this, item2, delegate (Xamarin.Social.ShareResult result) {
+                var sharedItem = new Xamarin.Social.Item (shareString);
+                RunOnUiThread(()=>StartActivity (AppDelegate.Twitter.GetShareUI (this, sharedItem, delegate (Xamarin.Social.ShareResult result) {
                     if (result == Xamarin.Social.ShareResult.Done)
                         new Android.App.AlertDialog.Builder(this).SetMessage("Item posted.")
                         .SetNeutralButton("Ok", delegate { }).Show ();
@@ -182,9 +182,9 @@ namespace SidelineAndroid.Base
 
         protected void OnGridItemClick (object sender, AdapterView.ItemClickEventArgs e)
         {
-            var screen = _TeamPhotosList[e.Position];
+            var photo = _TeamPhotosList[e.Position];
             var detailPage = new Intent (this, typeof(PhotoActivity));
-            detailPage.PutExtra("PhotoFilename", screen.PhotoFilename);
+            detailPage.PutExtra("PhotoFilename", photo.PhotoFilename);
             StartActivity (detailPage);
         }
         public override bool OnCreateOptionsMenu (IMenu menu)
@@ -243,8 +243,8 @@ namespace SidelineAndroid.Base
                 if (_dir == null) {
                     CreateDirectoryForPictures ();
                 }
-                Java.IO.File file2 = new Java.IO.File(_dir,String.Format("myPhotoCompressed_{0}.jpg", Guid.NewGuid ()));
-                System.IO.StreamWriter textwriter = new System.IO.StreamWriter(file2.Path);
+                Java.IO.File compressedFile = new Java.IO.File(_dir,String.Format("myPhotoCompressed_{0}.jpg", Guid.NewGuid ()));
+                System.IO.StreamWriter textwriter = new System.IO.StreamWriter(compressedFile.Path);
 
                 if ((resultCode == Result.Ok) && (requestCode == 1)) {
                     Intent mediaScanIntent = new Intent (Intent.ActionMediaScannerScanFile);
@@ -312,9 +312,9 @@ namespace SidelineAndroid.Base
                 };
 
                 WebClient wc = new WebClient ();
-                string newpicturename = ((DateTime.Now.Ticks + "_") + (AppDelegate.CURRENT_TEAM_ID + ("_" + 1))) + ".jpg";
+                string newpicturename = DateTime.Now.Ticks + "_" + AppDelegate.CURRENT_TEAM_ID + "_" + 1 + ".jpg";
                 string upurl = "http://admin.teamsite.example/slupload.aspx?mode=t&teamid="+AppDelegate.CURRENT_TEAM_ID+"&fn="+newpicturename; 
-                wc.UploadFileAsync (new Uri (upurl), file2.Path);
+                wc.UploadFileAsync (new Uri (upurl), compressedFile.Path);
                 uploadComplete = false;
                 wc.UploadFileCompleted += 
                 (object sender, UploadFileCompletedEventArgs e)=>

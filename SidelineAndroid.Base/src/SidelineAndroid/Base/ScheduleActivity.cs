@@ -74,23 +74,23 @@ namespace SidelineAndroid.Base
 					var adapter = new ScheduleScreenAdapter(this, _ScheduledGamesList);
 					lv = new ListView (this) { Adapter = adapter };
 
-					ExpandableListView a = new ExpandableListView (this);
+					ExpandableListView gamesList = new ExpandableListView (this);
 
 					// One row per game with a single column, so 12 games give a 12 by 1 array.
-					string[,] b = new string[_ScheduledGamesList.Count,1];
-					a.SetAdapter (new ScheduleExpandableListAdapter (this, _ScheduledGamesList.ToArray(), b) { width = width});
+					string[,] children = new string[_ScheduledGamesList.Count,1];
+					gamesList.SetAdapter (new ScheduleExpandableListAdapter (this, _ScheduledGamesList.ToArray(), children) { width = width});
 
-					SetContentView(a);
+					SetContentView(gamesList);
 
 
 
 					lv.ItemClick += new EventHandler<AdapterView.ItemClickEventArgs>(OnListItemClick);
 
-					RegisterForContextMenu (a);
+					RegisterForContextMenu (gamesList);
 
 					LayoutAnimationController anim = AnimationUtils.LoadLayoutAnimation (this, Resource.Animation.layout_bottom_to_top_slide);
-					a.LayoutAnimation = anim;
-					a.StartLayoutAnimation ();
+					gamesList.LayoutAnimation = anim;
+					gamesList.StartLayoutAnimation ();
 
 					// Dismissed only after the list is set as content, so the loading screen is
 					// replaced rather than left empty.
@@ -156,9 +156,9 @@ namespace SidelineAndroid.Base
 					else
 						dialog += "The game against the " + g.Opponent.Name + " was awesome! The final score was " + 
 						g.HomeTeamScore + " to " + g.AwayTeamScore + "!";
-					var item2 = new Item {Text = dialog};
+					var sharedItem = new Item {Text = dialog};
 					RunOnUiThread(delegate { 
-						StartActivity (AppDelegate.Facebook.GetShareUI (this, item2, result => {
+						StartActivity (AppDelegate.Facebook.GetShareUI (this, sharedItem, result => {
 							if (result== ShareResult.Done) 
 								new AlertDialog.Builder (this).SetMessage ("Item posted.").SetNeutralButton ("Ok", delegate { }).Show ();
 						})); 
@@ -175,9 +175,9 @@ namespace SidelineAndroid.Base
 					else
 						dialog += "The game against the " + g.Opponent.Name + " was awesome! The final score was " + 
 						g.HomeTeamScore + " to " + g.AwayTeamScore + "!";
-					var item2 = new Item {Text = dialog};
+					var sharedItem = new Item {Text = dialog};
 					RunOnUiThread(delegate { 
-						StartActivity (AppDelegate.Twitter.GetShareUI (this, item2, result => {
+						StartActivity (AppDelegate.Twitter.GetShareUI (this, sharedItem, result => {
 							if (result== ShareResult.Done) 
 								new AlertDialog.Builder (this).SetMessage ("Item posted.").SetNeutralButton ("Ok", delegate { }).Show ();
 						})); 

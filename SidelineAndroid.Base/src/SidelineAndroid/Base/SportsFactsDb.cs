@@ -57,11 +57,6 @@ namespace SidelineAndroid.Base
         /// </summary>
         public static string CreateDb(Context context)
         {
-            string folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            string prod_path = Path.Combine(folder, "facts.db");
-            
-            File.Exists(prod_path);
-            
             string docFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             string path = Path.Combine(docFolder, "facts.db");
             // An existing database is never rebuilt, so a changed script takes effect only after
